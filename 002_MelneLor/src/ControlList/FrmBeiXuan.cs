@@ -1,0 +1,312 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+using System.Reflection;
+using System.Data;
+using System.Collections;
+using System.Threading;
+
+namespace MelneLor.ControlList {
+    public partial class FrmBeiXuan : DevComponents.DotNetBar.Office2007Form {
+        /// <summary>
+        /// Kept so that closing this window can reset the main form's open flag.
+        /// </summary>
+        private FrmMain frmMain = null;
+        /// <summary>
+        /// Buffer of pending ListViewItems. Items are added to the list in batches of
+        /// ListVeiwCacheNum to reduce redraws.
+        /// </summary>
+        public ArrayList ListVeiwCache = new ArrayList();
+        public int ListVeiwCacheNum = 30;
+        public FrmBeiXuan(FrmMain _frmMain) {
+            InitializeComponent();
+            frmMain = _frmMain;
+
+            LoadZiXuan();
+        }
+
+        private void LoadZiXuan() {
+            //取得数据源
+            ReloadThread();
+        }
+
+        /// <summary>
+        /// Loading runs on a background thread, so the constructor returns before the rows appear.
+        /// Because IsBackground is true, the thread will not keep the process alive after exit.
+        /// </summary>
+        public void ReloadThread() {
+            Thread reloadList = new Thread(new ThreadStart(ReloadSelectDataTable));
+
+            reloadList.Name = "reloadListVeiw";
+            reloadList.IsBackground = true;
+
+            reloadList.Start();
+        }
+
+        private void ReloadSelectDataTable() {
+            // The same base path and "ZiXuan.Xml" name are used for load, export and delete, so
+            // all three resolve to the same file through GetFileFullName.
+            string path = Directory.GetParent(Assembly.GetExecutingAssembly().Location) + "/";
+
+            DataTable dataTable = XmlHelper.ReadDataSetFromXml(path, "ZiXuan.Xml", "ZiXuan").Tables[0];
+
+            // An empty table leaves the current list untouched instead of clearing it.
+            if (dataTable.Rows.Count > 0) {
+                listVeiws.Items.Clear();
+
+                foreach (DataRow dataRow in dataTable.Rows) {
+
+                    ListViewItem listItem = new ListViewItem();
+
+                    listItem.SubItems[0].Text = dataRow["DtNames"].ToString();
+
+                    listItem.SubItems.Add(dataRow["DtPingFeng"].ToString());
+                    listItem.SubItems.Add(dataRow["DtPingYing"].ToString());
+                    listItem.SubItems.Add(dataRow["DtWuXing"].ToString());
+                    listItem.SubItems.Add(dataRow["DtBuShou"].ToString());
+
+                    AddListVeiw(listItem);
+
+                    // The pause paces the rows. For example, 100 rows take at least 5 seconds to
+                    // load.
+                    Thread.Sleep(50);
+                }
+                // Flushes the last partial batch, which is always smaller than ListVeiwCacheNum.
+                ClearListVeiwCache();
+            }
+        }
+
+        private void btn_DaoChu_Click(object sender, EventArgs e) {
+            string path = Directory.GetParent(Assembly.GetExecutingAssembly().Location) + "/";
+
+            DataTable dataTable = XmlHelper.ReadDataSetFromXml(path, "ZiXuan.Xml", "ZiXuan").Tables[0];
+
+            // Clone copies only the columns and schema, not the rows. The export therefore
+            // reflects what the list view currently shows, not the file.
+            DataTable outPutDataTable = dataTable.Clone();
+
+            int index = 1;
+            if (saveFile_TxtChosePath.ShowDialog() == DialogResult.OK) {
+                //将listView中的信息，倒入到dataTable
+                for (int i = 0; i < listVeiws.Items.Count; i++) {
+                    DataRow row = outPutDataTable.NewRow();
+
+                    row["DtIds"] = index.ToString();
+                    row["DtNames"] = listVeiws.Items[i].Text;
+                    row["DtPingFeng"] = listVeiws.Items[i].SubItems[1].Text;
+                    row["DtPingYing"] = listVeiws.Items[i].SubItems[2].Text;
+                    row["DtWuXing"] = listVeiws.Items[i].SubItems[3].Text;
+                    row["DtBuShou"] = listVeiws.Items[i].SubItems[4].Text;
+
+                    outPutDataTable.Rows.Add(row);
+                }
+
+                // The sort order follows the DtPingFeng column type that was read from the file's
+                // schema.
+                outPutDataTable.DefaultView.Sort = "DtPingFeng desc";
+
+                ParameterizedThreadStart methodTxtBuild = new ParameterizedThreadStart(BuildTxt);
+                Thread threadTxtBuild = new Thread(methodTxtBuild);
+                Object objTable = (Object)outPutDataTable;
+
+                // The text file is written off the UI thread.
+                threadTxtBuild.Start(objTable);
+            }
+        }
+
+        public void BuildTxt(Object dTable) {
+            DataTable dataTable = (DataTable)dTable;
+            int index = 1;
+            // The second argument false overwrites any existing file. Text is encoded as GB2312.
+            StreamWriter streamWriter = new StreamWriter(saveFile_TxtChosePath.FileName, false, System.Text.Encoding.GetEncoding("Gb2312"));
+
+            streamWriter.Write("------------------------------嘉嘉宝贝取名软件 优选姓名列表 开始------------------------------\r\n\r\n");
+
+            // Iterating DefaultView, not Rows, applies the score sort. The printed number is the
+            // position after sorting.
+            foreach (DataRowView row in dataTable.DefaultView) {
+                streamWriter.Write("编号:" + index + "   姓名:" + row["DtNames"].ToString() + "   分数:" + row["DtPingFeng"].ToString()
+                                      + "   拼音:" + row["DtPingYing"].ToString() + "   五行:" + row["DtWuXing"].ToString() + "   汉字部首:" + row["DtBuShou"].ToString() + "\r\n");
+                index++;
+            }
+            streamWriter.Write("\r\n------------------------------嘉嘉宝贝取名软件 优选姓名列表 结束------------------------------\r\n");
+
+            streamWriter.Close();
+
+            //询问用户，是否现在就打开
+            if (MessageBox.Show("导出成功,是否现在就打开?", "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Information) == DialogResult.OK) {
+                StartProcess(saveFile_TxtChosePath.FileName);
+            }
+        }
+
+        /// <summary>
+        /// 打开文件
+        /// </summary>
+        /// <param name="aProPath"></param>
+        /// <returns></returns>
+        public bool StartProcess(string aProPath) {
+            try {
+                System.Diagnostics.Process proc = System.Diagnostics.Process.Start(aProPath);
+            }
+            catch (Exception) {
+                return false;
+            }
+            return true;
+        }
+
+        private void btn_BaiDuSearchName_Click(object sender, EventArgs e) {
+            //1.需要判断ListView是否已经选择
+            //2.是否只选择一个
+            int count = 0;
+            string name = "";
+            // Only the last checked name is kept. The search runs only when exactly one item is
+            // checked.
+            for (int i = 0; i < listVeiws.CheckedItems.Count; i++) {
+                if (listVeiws.CheckedItems[i].Checked) {
+                    name = listVeiws.CheckedItems[i].Text;
+                    count++;
+                }
+            }
+            if (count > 1) {
+                MessageBox.Show("只允许选择一项!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            else if (count < 1) {
+                MessageBox.Show("请选择一个姓名!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            else {
+                string url = "http://www.baidu.com/s?wd=" + name;
+
+                try {
+                    // Launches Internet Explorer by executable name. A launch failure is silently
+                    // ignored.
+                    System.Diagnostics.Process.Start("IEXPLORE.EXE", url);
+                }
+                catch (Exception) { }
+            }
+        }
+
+        private void btn_Prints_Click(object sender, EventArgs e) {
+            try {
+
+
+            }
+            catch (Exception) {
+            }
+        }
+
+        private void FrmBeiXuan_FormClosing(object sender, FormClosingEventArgs e) {
+            // Tells the main form this window is gone so it can open a new one.
+            frmMain.frmZiXuanIsShow = false;
+        }
+
+        private void btn_Deletes_Click(object sender, EventArgs e) {
+            string path = Directory.GetParent(Assembly.GetExecutingAssembly().Location) + "/";
+
+            DataTable dataTable = XmlHelper.ReadDataSetFromXml(path, "ZiXuan.Xml", "ZiXuan").Tables[0];
+
+            // Walks backwards because removing an item shrinks CheckedItems, and a forward loop
+            // would skip entries.
+            for (int i = listVeiws.CheckedItems.Count - 1; i >= 0; i--) {
+                //判断listVeiw中的item是否已经选择
+                if (listVeiws.CheckedItems[i].Checked) {
+                    DeleteDataTable(dataTable, listVeiws.CheckedItems[i].Text);
+
+                    listVeiws.Items.Remove(listVeiws.CheckedItems[i]);
+                }
+            }
+
+            // The whole table is rewritten with its schema after all removals.
+            XmlHelper.WriteTableToXml("ZiXuan.Xml", path, dataTable, "ZiXuan");
+        }
+
+        /// <summary>
+        /// 根据姓名，从dataTable中删除
+        /// </summary>
+        private void DeleteDataTable(DataTable dt, string names) {
+            // Removes only the first row whose name matches, so duplicates keep their other
+            // copies. The break is required because changing Rows inside the foreach would throw
+            // on the next step.
+            int index = 0;
+
+            foreach (DataRow dr in dt.Rows) {
+                if (dr["DtNames"].ToString() == names) {
+                    dt.Rows.RemoveAt(index);
+                    break;
+                }
+                else {
+                    index++;
+                }
+            }
+        }
+        public void ReloadDataGridList() {
+            listVeiws.Items.Clear();
+            LoadZiXuan();
+        }
+
+        /// <summary>
+        /// Items 1–30 are held in the cache. The 31st item flushes those 30 and starts the next
+        /// batch. For example, with 65 rows, flushes happen at rows 31 and 61, and
+        /// ClearListVeiwCache adds the last 5.
+        /// </summary>
+        public void AddListVeiw(ListViewItem listItem) {
+            try {
+                if (ListVeiwCache.Count < ListVeiwCacheNum) {
+                    ListVeiwCache.Add(listItem);
+                }
+                else {
+                    listVeiws.BeginUpdate();
+                    ListViewItem[] listViewCache = new ListViewItem[ListVeiwCache.Count];
+
+                    for (int i = 0; i < ListVeiwCache.Count; i++) {
+                        listViewCache[i] = (ListViewItem)ListVeiwCache[i];
+                    }
+                    listVeiws.Items.AddRange(listViewCache);
+                    listVeiws.EndUpdate();
+                    ListVeiwCache.Clear();
+
+                    ListVeiwCache.Add(listItem);
+                }
+            }
+            catch (Exception) {
+            }
+        }
+
+        /// <summary>
+        /// Adds whatever is still buffered, inside one BeginUpdate/EndUpdate pair to avoid repeated
+        /// redraws.
+        /// </summary>
+        public void ClearListVeiwCache() {
+            try {
+                listVeiws.BeginUpdate();
+                ListViewItem[] listViewCache = new ListViewItem[ListVeiwCache.Count];
+
+                for (int i = 0; i < ListVeiwCache.Count; i++) {
+                    listViewCache[i] = (ListViewItem)ListVeiwCache[i];
+                }
+                listVeiws.Items.AddRange(listViewCache);
+                listVeiws.EndUpdate();
+            }
+            catch (Exception) {
+            }
+        }
+
+        private void btn_ChongXuan_Click(object sender, EventArgs e) {
+            //取消所有选择
+            for (int j = 0; j < 3; j++) {
+                for (int i = 0; i < listVeiws.Items.Count; i++) {
+                    listVeiws.Items[i].Checked = false;
+                }
+            }
+        }
+
+        private void btn_AllSelect_Click(object sender, EventArgs e) {
+            //选中所有item
+            for (int j = 0; j < 3; j++) {
+                for (int i = 0; i < listVeiws.Items.Count; i++) {
+                    listVeiws.Items[i].Checked = true;
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,337 @@
+using System;
+using System.Linq;
+using System.Text;
+using Model;
+using System.Data;
+namespace OleDbDAL
+{
+   public class JiaZiApp
+    {
+        private static System.Data.DataTable dt = new System.Data.DataTable();
+        public JiaZiApp()
+        {}
+        
+        #region   六十甲子
+        public static void InitData() {
+            dt.Clear();
+            dt.Columns.Add("id", Type.GetType("System.Int32"));
+            dt.Columns.Add("jiazi");
+            dt.Columns.Add("layin");
+            DataRow dr = dt.NewRow();
+            dr["id"] = "1";
+            dr["jiazi"] = "甲子";
+            dr["layin"] = "海中金";
+            dt.Rows.Add(dr);
+
+            DataRow dr1 = dt.NewRow();
+            dr1["id"] = "2";
+            dr1["jiazi"] = "乙丑";
+            dr1["layin"] = "海中金";
+            dt.Rows.Add(dr1);
+            DataRow dr2 = dt.NewRow();
+            dr2["id"] = "3";
+            dr2["jiazi"] = "丙寅";
+            dr2["layin"] = "炉中火";
+            dt.Rows.Add(dr2);
+            DataRow dr3 = dt.NewRow();
+            dr3["id"] = "4";
+            dr3["jiazi"] = "丁卯";
+            dr3["layin"] = "炉中火";
+            dt.Rows.Add(dr3);            DataRow dr4 = dt.NewRow();
+            dr4["id"] = "5";
+            dr4["jiazi"] = "戊辰";
+            dr4["layin"] = "大林木";
+            dt.Rows.Add(dr4);
+            DataRow dr5 = dt.NewRow();
+            dr5["id"] = "6";
+            dr5["jiazi"] = "己巳";
+            dr5["layin"] = "大林木";
+            dt.Rows.Add(dr5);
+            DataRow dr6 = dt.NewRow();
+            dr6["id"] = "7";
+            dr6["jiazi"] = "庚午";
+            dr6["layin"] = "路旁土";
+            dt.Rows.Add(dr6);
+            DataRow dr7 = dt.NewRow();
+            dr7["id"] = "8";
+            dr7["jiazi"] = "辛未";
+            dr7["layin"] = "路旁土";
+            dt.Rows.Add(dr7);            DataRow dr8 = dt.NewRow();
+            dr8["id"] = "9";
+            dr8["jiazi"] = "壬申";
+            dr8["layin"] = "剑锋金";
+            dt.Rows.Add(dr8);
+            DataRow dr9 = dt.NewRow();
+            dr9["id"] = "10";
+            dr9["jiazi"] = "癸酉";
+            dr9["layin"] = "剑锋金";
+            dt.Rows.Add(dr9);
+            DataRow dr10 = dt.NewRow();
+            dr10["id"] = "11";
+            dr10["jiazi"] = "甲戌";
+            dr10["layin"] = "山头火";
+            dt.Rows.Add(dr10);
+            DataRow dr11 = dt.NewRow();
+            dr11["id"] = "12";
+            dr11["jiazi"] = "乙亥";
+            dr11["layin"] = "山头火";
+            dt.Rows.Add(dr11);            DataRow dr12 = dt.NewRow();
+            dr12["id"] = "13";
+            dr12["jiazi"] = "丙子";
+            dr12["layin"] = "洞下水";
+            dt.Rows.Add(dr12);
+            DataRow dr13 = dt.NewRow();
+            dr13["id"] = "14";
+            dr13["jiazi"] = "丁丑";
+            dr13["layin"] = "洞下水";
+            dt.Rows.Add(dr13);
+            DataRow dr14 = dt.NewRow();
+            dr14["id"] = "15";
+            dr14["jiazi"] = "戊寅";
+            dr14["layin"] = "城墙土";
+            dt.Rows.Add(dr14);
+            DataRow dr15 = dt.NewRow();
+            dr15["id"] = "16";
+            dr15["jiazi"] = "己卯";
+            dr15["layin"] = "城墙土";
+            dt.Rows.Add(dr15);            DataRow dr16 = dt.NewRow();
+            dr16["id"] = "17";
+            dr16["jiazi"] = "庚辰";
+            dr16["layin"] = "白腊金";
+            dt.Rows.Add(dr16);
+            DataRow dr17 = dt.NewRow();
+            dr17["id"] = "18";
+            dr17["jiazi"] = "辛巳";
+            dr17["layin"] = "白腊金";
+            dt.Rows.Add(dr17);
+            DataRow dr18 = dt.NewRow();
+            dr18["id"] = "19";
+            dr18["jiazi"] = "壬午";
+            dr18["layin"] = "杨柳木";
+            dt.Rows.Add(dr18);
+            DataRow dr19 = dt.NewRow();
+            dr19["id"] = "20";
+            dr19["jiazi"] = "癸未";
+            dr19["layin"] = "杨柳木";
+            dt.Rows.Add(dr19);            DataRow dr20 = dt.NewRow();
+            dr20["id"] = "21";
+            dr20["jiazi"] = "甲申";
+            dr20["layin"] = "泉中水";
+            dt.Rows.Add(dr20);
+            DataRow dr21 = dt.NewRow();
+            dr21["id"] = "22";
+            dr21["jiazi"] = "乙酉";
+            dr21["layin"] = "泉中水";
+            dt.Rows.Add(dr21);
+            DataRow dr22 = dt.NewRow();
+            dr22["id"] = "23";
+            dr22["jiazi"] = "丙戌";
+            dr22["layin"] = "屋上土";
+            dt.Rows.Add(dr22);
+            DataRow dr23 = dt.NewRow();
+            dr23["id"] = "24";
+            dr23["jiazi"] = "丁亥";
+            dr23["layin"] = "屋上土";
+            dt.Rows.Add(dr23);            DataRow dr24 = dt.NewRow();
+            dr24["id"] = "25";
+            dr24["jiazi"] = "戊子";
+            dr24["layin"] = "霹雷火";
+            dt.Rows.Add(dr24);
+            DataRow dr25 = dt.NewRow();
+            dr25["id"] = "26";
+            dr25["jiazi"] = "己丑";
+            dr25["layin"] = "霹雷火";
+            dt.Rows.Add(dr25);
+            DataRow dr26 = dt.NewRow();
+            dr26["id"] = "27";
+            dr26["jiazi"] = "庚寅";
+            dr26["layin"] = "松柏木";
+            dt.Rows.Add(dr26);
+            DataRow dr27 = dt.NewRow();
+            dr27["id"] = "28";
+            dr27["jiazi"] = "辛卯";
+            dr27["layin"] = "松柏木";
+            dt.Rows.Add(dr27);            DataRow dr28 = dt.NewRow();
+            dr28["id"] = "29";
+            dr28["jiazi"] = "壬辰";
+            dr28["layin"] = "常流水";
+            dt.Rows.Add(dr28);
+            DataRow dr29 = dt.NewRow();
+            dr29["id"] = "30";
+            dr29["jiazi"] = "癸巳";
+            dr29["layin"] = "常流水";
+            dt.Rows.Add(dr29);
+            DataRow dr30 = dt.NewRow();
+            dr30["id"] = "31";
+            dr30["jiazi"] = "甲午";
+            dr30["layin"] = "沙中金";
+            dt.Rows.Add(dr30);
+            DataRow dr31 = dt.NewRow();
+            dr31["id"] = "32";
+            dr31["jiazi"] = "乙未";
+            dr31["layin"] = "沙中金";
+            dt.Rows.Add(dr31);            DataRow dr32 = dt.NewRow();
+            dr32["id"] = "33";
+            dr32["jiazi"] = "丙申";
+            dr32["layin"] = "山下火";
+            dt.Rows.Add(dr32);
+            DataRow dr33 = dt.NewRow();
+            dr33["id"] = "34";
+            dr33["jiazi"] = "丁酉";
+            dr33["layin"] = "山下火";
+            dt.Rows.Add(dr33);
+            DataRow dr34 = dt.NewRow();
+            dr34["id"] = "35";
+            dr34["jiazi"] = "戊戌";
+            dr34["layin"] = "平地木";
+            dt.Rows.Add(dr34);
+            DataRow dr35 = dt.NewRow();
+            dr35["id"] = "36";
+            dr35["jiazi"] = "己亥";
+            dr35["layin"] = "平地木";
+            dt.Rows.Add(dr35);            DataRow dr36 = dt.NewRow();
+            dr36["id"] = "37";
+            dr36["jiazi"] = "庚子";
+            dr36["layin"] = "壁上土";
+            dt.Rows.Add(dr36);
+            DataRow dr37 = dt.NewRow();
+            dr37["id"] = "38";
+            dr37["jiazi"] = "辛丑";
+            dr37["layin"] = "壁上土";
+            dt.Rows.Add(dr37);
+            DataRow dr38 = dt.NewRow();
+            dr38["id"] = "39";
+            dr38["jiazi"] = "壬寅";
+            dr38["layin"] = "金箔金";
+            dt.Rows.Add(dr38);
+            DataRow dr39 = dt.NewRow();
+            dr39["id"] = "40";
+            dr39["jiazi"] = "癸卯";
+            dr39["layin"] = "金箔金";
+            dt.Rows.Add(dr39);            DataRow dr40 = dt.NewRow();
+            dr40["id"] = "41";
+            dr40["jiazi"] = "甲辰";
+            dr40["layin"] = "佛灯火";
+            dt.Rows.Add(dr40);
+            DataRow dr41 = dt.NewRow();
+            dr41["id"] = "42";
+            dr41["jiazi"] = "乙巳";
+            dr41["layin"] = "佛灯火";
+            dt.Rows.Add(dr41);
+            DataRow dr42 = dt.NewRow();
+            dr42["id"] = "43";
+            dr42["jiazi"] = "丙午";
+            dr42["layin"] = "天河水";
+            dt.Rows.Add(dr42);
+            DataRow dr43 = dt.NewRow();
+            dr43["id"] = "44";
+            dr43["jiazi"] = "丁未";
+            dr43["layin"] = "天河水";
+            dt.Rows.Add(dr43);            DataRow dr44 = dt.NewRow();
+            dr44["id"] = "45";
+            dr44["jiazi"] = "戊申";
+            dr44["layin"] = "大驿土";
+            dt.Rows.Add(dr44);
+            DataRow dr45 = dt.NewRow();
+            dr45["id"] = "46";
+            dr45["jiazi"] = "己酉";
+            dr45["layin"] = "大驿土";
+            dt.Rows.Add(dr45);
+            DataRow dr46 = dt.NewRow();
+            dr46["id"] = "47";
+            dr46["jiazi"] = "庚戌";
+            dr46["layin"] = "钗钏金";
+            dt.Rows.Add(dr46);
+            DataRow dr47 = dt.NewRow();
+            dr47["id"] = "48";
+            dr47["jiazi"] = "辛亥";
+            dr47["layin"] = "钗钏金";
+            dt.Rows.Add(dr47);            DataRow dr48 = dt.NewRow();
+            dr48["id"] = "49";
+            dr48["jiazi"] = "壬子";
+            dr48["layin"] = "桑松木";
+            dt.Rows.Add(dr48);
+            DataRow dr49 = dt.NewRow();
+            dr49["id"] = "50";
+            dr49["jiazi"] = "癸丑";
+            dr49["layin"] = "桑松木";
+            dt.Rows.Add(dr49);
+            DataRow dr50 = dt.NewRow();
+            dr50["id"] = "51";
+            dr50["jiazi"] = "甲寅";
+            dr50["layin"] = "大溪水";
+            dt.Rows.Add(dr50);
+            DataRow dr51 = dt.NewRow();
+            dr51["id"] = "52";
+            dr51["jiazi"] = "乙卯";
+            dr51["layin"] = "大溪水";
+            dt.Rows.Add(dr51);            DataRow dr52 = dt.NewRow();
+            dr52["id"] = "53";
+            dr52["jiazi"] = "丙辰";
+            dr52["layin"] = "沙中土";
+            dt.Rows.Add(dr52);
+            DataRow dr53 = dt.NewRow();
+            dr53["id"] = "54";
+            dr53["jiazi"] = "丁巳";
+            dr53["layin"] = "沙中土";
+            dt.Rows.Add(dr53);
+            DataRow dr54 = dt.NewRow();
+            dr54["id"] = "55";
+            dr54["jiazi"] = "戊午";
+            dr54["layin"] = "天上火";
+            dt.Rows.Add(dr54);
+            DataRow dr55 = dt.NewRow();
+            dr55["id"] = "56";
+            dr55["jiazi"] = "己未";
+            dr55["layin"] = "天上火";
+            dt.Rows.Add(dr55);            DataRow dr56 = dt.NewRow();
+            dr56["id"] = "57";
+            dr56["jiazi"] = "庚申";
+            dr56["layin"] = "石榴木";
+            dt.Rows.Add(dr56);
+            DataRow dr57 = dt.NewRow();
+            dr57["id"] = "58";
+            dr57["jiazi"] = "辛酉";
+            dr57["layin"] = "石榴木";
+            dt.Rows.Add(dr57);
+            DataRow dr58 = dt.NewRow();
+            dr58["id"] = "59";
+            dr58["jiazi"] = "壬戌";
+            dr58["layin"] = "大海水";
+            dt.Rows.Add(dr58);
+            DataRow dr59 = dt.NewRow();
+            dr59["id"] = "60";
+            dr59["jiazi"] = "癸亥";
+            dr59["layin"] = "大海水";
+            dt.Rows.Add(dr59);
+        }
+        #endregion
+        #region    根据条件检索
+        public static DataTable GetList(string strWhere)
+        {
+            DataTable dtt = new DataTable();
+            dtt = dt.Clone();
+            StringBuilder strSql = new StringBuilder();
+            if (strWhere.Trim() != "")
+            {
+                strSql.Append(strWhere);
+                DataRow[] dr = dt.Select(strSql.ToString());
+
+                foreach (DataRow drr in dr)
+                {
+                    dtt.Rows.Add(drr.ItemArray);
+                }
+
+                return dtt;
+            }
+            else
+            {
+                dtt = dt.Copy();
+
+                return dtt;
+            }
+
+        } 
+        #endregion
+    }
+}

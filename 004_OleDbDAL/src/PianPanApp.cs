@@ -1,0 +1,41 @@
+using System;
+using System.Text;
+using System.Data;
+using System.Data.OleDb;
+
+namespace OleDbDAL
+{
+    public partial class PianPanApp
+    {
+        static DataTable dt = new DataTable();//数据表
+
+        /// <summary>
+        /// 查询一个表中的所有数据
+        /// </summary>
+        public static DataTable GetList(string strWhere)
+        {
+            DataTable dtTmp = new DataTable();
+            // Clone copies only the schema, so the result starts with no rows.
+            dtTmp = dt.Clone();
+            StringBuilder strSql = new StringBuilder();
+            DataRow[] dr = null;
+            if (strWhere.Trim() != "")
+            {
+                // Select treats strWhere as a DataColumn expression; rows come back in table
+                // order, and a bad expression throws.
+                dr = dt.Select(strWhere);
+                foreach (DataRow dro in dr)
+                {
+                    dtTmp.Rows.Add(dro.ItemArray);
+                }
+                return dtTmp;
+            }
+            else
+            {
+                // Copy duplicates schema and rows, so callers never share the static table.
+                dtTmp = dt.Copy();
+                return dtTmp;
+            }
+        }
+    }
+}
