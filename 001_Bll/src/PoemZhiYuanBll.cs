@@ -1,5 +1,5 @@
-using BLLCommon;
-using Entity;
+using System;
+using Model;
 
 namespace Bll
 {

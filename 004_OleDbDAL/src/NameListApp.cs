@@ -1,5 +1,5 @@
 using System.Data.OleDb;
-using NameListApp;
+using Model;
 namespace OleDbDAL
 {
     public partial class NameListApp

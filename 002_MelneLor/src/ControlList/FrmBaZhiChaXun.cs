@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using MelneLor.Bll;
+using Bll;
 using DevComponents.DotNetBar.Controls;
 
 namespace MelneLor.ControlList

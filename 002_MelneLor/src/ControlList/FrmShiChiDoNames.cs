@@ -1,8 +1,8 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
-using MelneLor.Bll;
-using MelneLor.Model;
+using Bll;
+using Model;
 using MelneLor.Tools;
 using System;
 using System.Collections.Generic;
