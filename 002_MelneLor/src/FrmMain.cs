@@ -159,6 +159,8 @@ namespace MelneLor
 
 		public bool frmMszzIsShow = false;
 
+		public bool frmZiXuanIsShow = false;
+
 		private RibbonBar ribbonBar5;
 
 		private RibbonBar ribbonBar4;

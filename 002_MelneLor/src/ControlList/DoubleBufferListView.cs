@@ -1,0 +1,14 @@
+// PLACEHOLDER (lead): compile-only; its owner replaces this file.
+using System;
+using System.Windows.Forms;
+
+namespace MelneLor.ControlList
+{
+    public partial class DoubleBufferListView : DevComponents.DotNetBar.Controls.ListViewEx
+    {
+        public DoubleBufferListView()
+        {
+        }
+
+    }
+}
