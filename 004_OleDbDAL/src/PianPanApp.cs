@@ -7,7 +7,16 @@ namespace OleDbDAL
 {
     public partial class PianPanApp
     {
+        private static string dbname = "Systems";
         static DataTable dt = new DataTable();//数据表
+
+        /// <summary>
+        /// 初始化偏旁数据
+        /// </summary>
+        public static void InitData()
+        {
+            dt = DbHelperOledb.Query(dbname, "select hz,pp from PianPan");
+        }
 
         /// <summary>
         /// 查询一个表中的所有数据

@@ -12,6 +12,13 @@ namespace  OleDbDAL
          #region   实体
          private static string dbname = "Systems";
          private static DataTable dt=new DataTable();
+         /// <summary>
+         /// 初始化三才数据
+         /// </summary>
+         public static void InitData()
+         {
+             dt = DbHelperOledb.Query(dbname, "select title,yy,jx,content,jcy,jx1,cgy,jx2,rjgx,jx3,xg from ZennoTec");
+         }
          public static Model.ZennoTecEnt GetModel(string title)
          {
              StringBuilder strSql = new StringBuilder();
