@@ -1,4 +1,3 @@
-// PLACEHOLDER (lead): compile-only; its owner replaces this file.
 using System;
 using System.Windows.Forms;
 
@@ -6,10 +5,15 @@ namespace MelneLor
 {
     static class Program
     {
+        /// <summary>
+        /// 应用程序的主入口点
+        /// </summary>
         [STAThread]
         static void Main()
         {
             Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            SplashForm.ShowForm();
             Application.Run(new FrmMain());
         }
     }

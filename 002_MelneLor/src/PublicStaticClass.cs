@@ -1,11 +1,16 @@
-// PLACEHOLDER (lead): compile-only; its owner replaces this file.
+using System.Text;
+using System.Web;
+
 namespace MelneLor
 {
-    public class PublicStaticClass
+    public static class PublicStaticClass
     {
+        /// <summary>
+        /// 将文字按UTF-8编码为URL参数
+        /// </summary>
         public static string Encode(string text)
         {
-            return text;
+            return HttpUtility.UrlEncode(text, Encoding.UTF8);
         }
     }
 }

@@ -64,6 +64,7 @@ namespace MelneLor.Reg
                     if (sbChkRegInfo.ToString() == "true")
                     {
                         regControl.WriteRegInfo(info);
+                        reginfo = info;
                         lbl_Static.Text = "注册完毕,软件启动中.";
                         DialogResult = DialogResult.OK;
                         Close();
