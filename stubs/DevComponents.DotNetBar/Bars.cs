@@ -204,9 +204,9 @@ namespace DevComponents.DotNetBar
 				form.FormClosed += ChildClosed;
 				ToolStripButton tab = new ToolStripButton(form.Text);
 				tab.Checked = form == active;
-				if (tab.Checked && SelectedTabFont != null)
+				if (SelectedTabFont != null)
 				{
-					tab.Font = SelectedTabFont;
+					tab.Font = tab.Checked ? SelectedTabFont : new Font(SelectedTabFont, FontStyle.Regular);
 				}
 				tab.Click += delegate { form.Activate(); };
 				Items.Add(tab);

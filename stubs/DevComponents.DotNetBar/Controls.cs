@@ -299,13 +299,13 @@ namespace DevComponents.DotNetBar.Controls
 		{
 			base.OnPaint(e);
 			Rectangle caption = new Rectangle(0, 0, Width, CaptionHeight);
-			using (Brush b = new SolidBrush(ControlPaint.Dark(BackColor, 0.05f)))
+			using (Brush b = new SolidBrush(Color.FromArgb(194, 217, 247)))
 			{
 				e.Graphics.FillRectangle(b, caption);
 			}
 			TextFormatFlags align = Style.TextAlignment == eStyleTextAlignment.Center ? TextFormatFlags.HorizontalCenter : TextFormatFlags.Left;
-			TextRenderer.DrawText(e.Graphics, Text, Font, caption, ForeColor, align | TextFormatFlags.VerticalCenter);
-			ControlPaint.DrawBorder(e.Graphics, ClientRectangle, ControlPaint.Dark(BackColor), ButtonBorderStyle.Solid);
+			TextRenderer.DrawText(e.Graphics, Text, Font, caption, Color.FromArgb(21, 66, 139), align | TextFormatFlags.VerticalCenter);
+			ControlPaint.DrawBorder(e.Graphics, ClientRectangle, Color.FromArgb(101, 147, 207), ButtonBorderStyle.Solid);
 		}
 
 		protected override void OnTextChanged(EventArgs e)

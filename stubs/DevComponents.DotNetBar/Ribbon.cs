@@ -59,6 +59,7 @@ namespace DevComponents.DotNetBar
 			header.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			header.AutoSize = false;
 			header.Height = 25;
+			header.ShowItemToolTips = false;
 			Controls.Add(header);
 		}
 
@@ -309,6 +310,7 @@ namespace DevComponents.DotNetBar
 			{
 				button.BackColor = back;
 				button.ForeColor = fore;
+				button.FlatAppearance.BorderColor = ControlPaint.Dark(back);
 			}
 		}
 	}
