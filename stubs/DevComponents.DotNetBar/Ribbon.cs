@@ -268,6 +268,10 @@ namespace DevComponents.DotNetBar
 		protected override void OnCreateControl()
 		{
 			base.OnCreateControl();
+			if (buttons.Count > 0)
+			{
+				return;
+			}
 			foreach (BaseItem item in items)
 			{
 				ButtonItem buttonItem = item as ButtonItem;
