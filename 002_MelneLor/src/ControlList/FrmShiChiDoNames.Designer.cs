@@ -574,6 +574,7 @@ namespace MelneLor.ControlList
 			// listView_BeiXuan
 			// 
 			this.listView_BeiXuan.Border.Class = "ListViewBorder";
+			this.listView_BeiXuan.ContextMenuStrip = this.bei_XuanMenu;
 			this.listView_BeiXuan.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
             this.col_Names,
             this.col_PingFeng,

@@ -454,7 +454,7 @@ namespace MelneLor.ControlList
 
                     if (this.listVeiws.CheckedItems[i].Checked == true)
                     {
-                        if (CheckIsNull(this.listVeiws.CheckedItems[i].Text) == false)
+                        if (CheckIsNull(this.listVeiws.CheckedItems[i].Text) == true)
                         {
                             ListViewItem lvitems = new ListViewItem();
                             // The copy keeps all five sub-items, even though the shortlist shows
