@@ -1,14 +1,16 @@
-// PLACEHOLDER (lead): compile-only; its owner replaces this file.
-using System;
 using System.Windows.Forms;
 
 namespace MelneLor.ControlList
 {
-    public partial class DoubleBufferListView : DevComponents.DotNetBar.Controls.ListViewEx
+    /// <summary>
+    /// 双缓冲的ListViewEx: rows added in batches (FrmBeiXuan) redraw without flicker.
+    /// </summary>
+    public class DoubleBufferListView : DevComponents.DotNetBar.Controls.ListViewEx
     {
         public DoubleBufferListView()
         {
+            SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint, true);
+            UpdateStyles();
         }
-
     }
 }

@@ -49,7 +49,9 @@ namespace MelneLor.ControlList {
             // all three resolve to the same file through GetFileFullName.
             string path = Directory.GetParent(Assembly.GetExecutingAssembly().Location) + "/";
 
-            DataTable dataTable = XmlHelper.ReadDataSetFromXml(path, "ZiXuan.Xml", "ZiXuan").Tables[0];
+            DataSet dataSet = XmlHelper.ReadDataSetFromXml(path, "ZiXuan.Xml", "ZiXuan");
+            if (dataSet == null) return;
+            DataTable dataTable = dataSet.Tables[0];
 
             // An empty table leaves the current list untouched instead of clearing it.
             if (dataTable.Rows.Count > 0) {

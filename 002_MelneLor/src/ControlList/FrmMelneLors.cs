@@ -1,16 +1,452 @@
-// PLACEHOLDER (lead): compile-only; its owner replaces this file.
+using DevComponents.DotNetBar;
+using Bll;
+using Model;
 using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
+using System.Threading;
 
 namespace MelneLor.ControlList
 {
-    public partial class FrmMelneLors : DevComponents.DotNetBar.Office2007Form
+    public partial class FrmMelneLors : Office2007Form
     {
-        public FrmMelneLors(FrmMain frmMain)
+        FrmMain frmMain = null;
+        public Thread buildThread = null;
+        public DataTable BuildDt = new DataTable();
+
+        private PoemBll buildBll = null;
+        private FrmBeiXuan frmZiXuan = null;
+
+        private int BuildCount = 0;
+        private int AllCount = 0;
+
+        private ListViewColumnSorter lvwColumnSorter;
+
+        /// <summary>
+        /// Builds the form like FrmShiChiDoNames: stored surname, registration note, BuildDt with
+        /// 部首 (DtBuShou) where the poem window keeps 来源.
+        /// </summary>
+        public FrmMelneLors(FrmMain _frmMain)
         {
+            InitializeComponent();
+            frmMain = _frmMain;
+            if (!CheckReg.CheckLocalData())
+            {
+                frmMain.labelStatus.Text = "未注册版本,请您先注册,才能查看更多为的宝宝精选的上万个好名字!";
+            }
+            RegControl control = new RegControl();
+            RegInfo r = control.ReadRegInfo();
+            if (r != null)
+            {
+                txt_Xing.Text = r.Xing;
+            }
+            Init();
+            BuildDt.Columns.Add("DtIds");
+            BuildDt.Columns.Add("DtNames");
+            BuildDt.Columns.Add("DtPingFeng", Type.GetType("System.Int32"));
+            BuildDt.Columns.Add("DtPingYing");
+            BuildDt.Columns.Add("DtWuXing");
+            BuildDt.Columns.Add("DtBuShou");
+            BuildDt.Columns.Add("DtTwoZiBiHua", Type.GetType("System.Int32"));
+            BuildDt.Columns.Add("DtThreeZiBiHua", Type.GetType("System.Int32"));
+            BuildDt.Columns.Add("DtAllZiBiHua", Type.GetType("System.Int32"));
+
+            // BeginBuild runs on buildThread and fills listVeiws and the buttons directly.
+            CheckForIllegalCrossThreadCalls = false;
+
+            lvwColumnSorter = new ListViewColumnSorter();
+            lvwColumnSorter.Order = SortOrder.Descending;
+            lvwColumnSorter.SortColumn = 1;  //通过对组1(评分)排序来实现由高到低分值进行显示
+            this.listVeiws.ListViewItemSorter = lvwColumnSorter;
         }
+        /// <summary>
+        /// 初始化窗体
+        /// </summary>
+        private void Init()
+        {
+            drp_Sex.SelectedIndex = 0;
+
+            drp_Year.BeginUpdate();
+            for (int i = 1950; i <= 2050; i++)
+            {
+                drp_Year.Items.Add(i.ToString());
+            }
+            drp_Year.Text = DateTime.Now.Year.ToString();
+            drp_Year.EndUpdate();
+
+            drp_Month.BeginUpdate();
+            for (int i = 1; i <= 12; i++)
+            {
+                drp_Month.Items.Add(i.ToString());
+            }
+            drp_Month.Text = DateTime.Now.Month.ToString();
+            drp_Month.EndUpdate();
+
+            drp_Days.BeginUpdate();
+            for (int i = 1; i <= 31; i++)
+            {
+                drp_Days.Items.Add(i.ToString());
+            }
+            drp_Days.Text = DateTime.Now.Day.ToString();
+            drp_Days.EndUpdate();
+
+            drp_Hour.BeginUpdate();
+            for (int i = 0; i <= 23; i++)
+            {
+                drp_Hour.Items.Add(i.ToString());
+            }
+            drp_Hour.Text = "12";
+            drp_Hour.EndUpdate();
+
+            txt_Xing.Select();
+        }
+
+        private void btn_Build_Click(object sender, EventArgs e)
+        {
+            BabyInfoEnt baby = CheckForm();
+            if (baby != null && btn_Build.Enabled)
+            {
+                frmMain.labelStatus.Text = "已开始生成!";
+                listVeiws.Items.Clear();
+                btn_Build.Enabled = false;
+                btn_Stop.Enabled = true;
+                btn_ShaiXuan.Enabled = false;
+                ParameterizedThreadStart iControlData = new ParameterizedThreadStart(BeginBuild);
+                buildThread = new Thread(iControlData);
+                buildThread.Start(baby);
+            }
+        }
+
+        /// <summary>
+        /// Runs on buildThread. The characters of the chosen sex's names in the name list are
+        /// combined into given names; each is scored by PoemBll, and names scoring 80 or more are
+        /// listed and kept in BuildDt, as in 诗词起名.
+        /// </summary>
+        private void BeginBuild(object obj)
+        {
+            try
+            {
+                BuildDt.Clear();
+                BuildCount = 0;
+                AllCount = 0;
+                BabyInfoEnt baby = (BabyInfoEnt)obj;
+                BuildNameConfigEnt config = GetFormInfo();
+                buildBll = new PoemBll(baby, config, this.listVeiws, ref BuildDt);
+                CallName callName = new CallName();
+                string names = (baby.Sex == "女" ? callName.GrilName : callName.BoyName).ToString();
+
+                // 名字用字: each Chinese character once, without the characters not to use
+                List<string> zi = new List<string>();
+                foreach (char c in names)
+                {
+                    if (c >= '\u4e00' && c <= '\u9fa5' && config.NotUseZi.IndexOf(c) < 0 && !zi.Contains(c.ToString()))
+                    {
+                        zi.Add(c.ToString());
+                    }
+                }
+                // A shuffled order gives different names first on every run.
+                Random ran = new Random();
+                for (int i = zi.Count - 1; i > 0; i--)
+                {
+                    int j = ran.Next(i + 1);
+                    string t = zi[i]; zi[i] = zi[j]; zi[j] = t;
+                }
+
+                if (config.IsGuDing == 1 && config.NameGeShu == 2)
+                {
+                    AddName(baby, config.GuDingMing);
+                }
+                else if (config.IsGuDing == 1)
+                {
+                    // The fixed character is tried in both places of the given name.
+                    foreach (string z in zi)
+                    {
+                        if (z != config.GuDingMing)
+                        {
+                            AddName(baby, config.GuDingMing + z);
+                            AddName(baby, z + config.GuDingMing);
+                        }
+                    }
+                }
+                else if (config.NameGeShu == 2)
+                {
+                    foreach (string z in zi)
+                    {
+                        AddName(baby, z);
+                    }
+                }
+                else
+                {
+                    // Pass d pairs every character with the one d places after it, so all pairs
+                    // come once and each pass spreads over all first characters.
+                    for (int d = 0; d < zi.Count; d++)
+                    {
+                        for (int i = 0; i < zi.Count; i++)
+                        {
+                            AddName(baby, zi[i] + zi[(i + d) % zi.Count]);
+                        }
+                    }
+                }
+            }
+            catch (ThreadAbortException)
+            {
+                return;
+            }
+            catch (Exception)
+            { }
+            btn_Build.Enabled = true;
+            btn_Stop.Enabled = false;
+            btn_ShaiXuan.Enabled = true;
+            if (!CheckReg.CheckLocalData())
+            {
+                frmMain.labelStatus.Text += "如您想生成更多更好的名字,请注册软件,感谢您对我们的支持!";
+            }
+        }
+
+        /// <summary>
+        /// Scores one given name and, at 80 or more, adds it to listVeiws and BuildDt.
+        /// </summary>
+        private void AddName(BabyInfoEnt baby, string ming)
+        {
+            string names = baby.Xing + ming;
+            if (!PublicNameCheck.CheckNameChongYing(names))
+            {
+                return;
+            }
+            int num = buildBll.GetNameNumber(baby.Xing, ming);
+            AllCount++;
+            if (num >= 80)
+            {
+                string PingYing = buildBll.GetNamePingYing(names);
+                string WuXing = buildBll.GetHangZiWuXing(names);
+                string BuShou = GetBuShou(ming);
+                ListViewItem lis = new ListViewItem();
+                lis.SubItems[0].Text = names;
+                lis.SubItems.Add(num.ToString());
+                lis.SubItems.Add(PingYing);
+                lis.SubItems.Add(WuXing);
+                lis.SubItems.Add(BuShou);
+                this.listVeiws.Items.Add(lis);
+
+                BuildCount++;
+                DataRow dr = BuildDt.NewRow();
+                dr["DtIds"] = BuildCount;
+                dr["DtNames"] = names;
+                dr["DtPingFeng"] = num;
+                dr["DtPingYing"] = PingYing;
+                dr["DtWuXing"] = WuXing;
+                dr["DtBuShou"] = BuShou;
+                // 第二个字 and 第三个字 are the first and second characters of the given name.
+                dr["DtTwoZiBiHua"] = buildBll.GetBiHua(ming[0].ToString());
+                dr["DtThreeZiBiHua"] = ming.Length > 1 ? buildBll.GetBiHua(ming[1].ToString()) : 0;
+                int AllBiHua = 0;
+                for (int i = 0; i < names.Length; i++)
+                {
+                    AllBiHua += buildBll.GetBiHua(names[i].ToString());
+                }
+                dr["DtAllZiBiHua"] = AllBiHua;
+                BuildDt.Rows.Add(dr);
+                Thread.Sleep(50);
+            }
+            frmMain.labelStatus.Text = "已生成 " + BuildCount + " 姓名, 过滤了 " + (AllCount - BuildCount).ToString() + " 个姓名.";
+        }
+
+        /// <summary>
+        /// 名字各字的部首 (偏旁表), in the order of the given name's characters
+        /// </summary>
+        private string GetBuShou(string ming)
+        {
+            string BuShou = "";
+            foreach (char c in ming)
+            {
+                DataTable dt = OleDbDAL.PianPanApp.GetList("hz='" + c + "'");
+                if (dt.Rows.Count > 0)
+                {
+                    BuShou += dt.Rows[0]["pp"].ToString().Trim();
+                }
+            }
+            return BuShou;
+        }
+
+        private BuildNameConfigEnt GetFormInfo()
+        {
+            BuildNameConfigEnt config = new BuildNameConfigEnt();
+            config.NameGeShu = rad_EZi.Checked ? 2 : 3;
+            if (chk_GuDing.Checked && txt_GuDing.Text.Trim() != "")
+            {
+                config.IsGuDing = 1;
+                config.GuDingMing = txt_GuDing.Text.Trim();
+            }
+            config.NotUseZi = txt_NotUseZi.Text.Trim();
+            return config;
+        }
+
         public void btn_Stop_Click(object sender, EventArgs e)
         {
+            try
+            {
+                if (buildThread != null && buildThread.IsAlive)
+                {
+                    buildThread.Abort();
+                    btn_Build.Enabled = true;
+                    btn_Stop.Enabled = false;
+                    btn_ShaiXuan.Enabled = true;
+                    frmMain.labelStatus.Text = "此次共生成" + BuildDt.Rows.Count.ToString() + "个姓名!";
+                    if (!CheckReg.CheckLocalData())
+                    {
+                        frmMain.labelStatus.Text += "如您想生成更多更好的名字,请注册软件,感谢您对我们的支持!";
+                    }
+                }
+            }
+            catch (Exception)
+            { }
+        }
+
+        /// <summary>
+        /// 再筛选: FrmMelneLorsQuer builds the condition; the list shows the BuildDt rows it selects.
+        /// </summary>
+        private void btn_ShaiXuan_Click(object sender, EventArgs e)
+        {
+            BabyInfoEnt baby = CheckForm();
+            if (baby == null)
+            {
+                return;
+            }
+            if (buildBll == null)
+            {
+                buildBll = new PoemBll(baby, GetFormInfo(), this.listVeiws, ref BuildDt);
+            }
+            FrmMelneLorsQuer frm = new FrmMelneLorsQuer();
+            frm.XingWuXing = buildBll.GetHangZiWuXing(baby.Xing);
+            if (frm.ShowDialog() == DialogResult.OK)
+            {
+                listVeiws.BeginUpdate();
+                listVeiws.Items.Clear();
+                foreach (DataRow dr in BuildDt.Select(frm.selectWhere))
+                {
+                    ListViewItem lis = new ListViewItem();
+                    lis.SubItems[0].Text = dr["DtNames"].ToString();
+                    lis.SubItems.Add(dr["DtPingFeng"].ToString());
+                    lis.SubItems.Add(dr["DtPingYing"].ToString());
+                    lis.SubItems.Add(dr["DtWuXing"].ToString());
+                    lis.SubItems.Add(dr["DtBuShou"].ToString());
+                    listVeiws.Items.Add(lis);
+                }
+                listVeiws.EndUpdate();
+                frmMain.labelStatus.Text = "筛选出 " + listVeiws.Items.Count + " 个姓名.";
+            }
+        }
+
+        /// <summary>
+        /// 加入自选: appends the checked names that are not there yet to ZiXuan.Xml, the file
+        /// FrmBeiXuan reads.
+        /// </summary>
+        private void btn_AddZiXuan_Click(object sender, EventArgs e)
+        {
+            if (listVeiws.CheckedItems.Count < 1)
+            {
+                MessageBox.Show("请选择姓名!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
+            string path = Directory.GetParent(Assembly.GetExecutingAssembly().Location) + "/";
+            DataSet ds = XmlHelper.ReadDataSetFromXml(path, "ZiXuan.Xml", "ZiXuan");
+            DataTable dataTable;
+            if (ds != null && ds.Tables.Count > 0)
+            {
+                dataTable = ds.Tables[0];
+            }
+            else
+            {
+                dataTable = new DataTable("ZiXuan");
+                dataTable.Columns.Add("DtIds", Type.GetType("System.Int32"));
+                dataTable.Columns.Add("DtNames");
+                dataTable.Columns.Add("DtPingFeng", Type.GetType("System.Int32"));
+                dataTable.Columns.Add("DtPingYing");
+                dataTable.Columns.Add("DtWuXing");
+                dataTable.Columns.Add("DtBuShou");
+            }
+            int num = 0;
+            foreach (ListViewItem item in listVeiws.CheckedItems)
+            {
+                if (dataTable.Select("DtNames='" + item.Text.Replace("'", "''") + "'").Length == 0)
+                {
+                    DataRow dr = dataTable.NewRow();
+                    dr["DtIds"] = dataTable.Rows.Count + 1;
+                    dr["DtNames"] = item.Text;
+                    dr["DtPingFeng"] = item.SubItems[1].Text;
+                    dr["DtPingYing"] = item.SubItems[2].Text;
+                    dr["DtWuXing"] = item.SubItems[3].Text;
+                    dr["DtBuShou"] = item.SubItems[4].Text;
+                    dataTable.Rows.Add(dr);
+                    num++;
+                }
+            }
+            XmlHelper.WriteTableToXml("ZiXuan.Xml", path, dataTable, "ZiXuan");
+            frmMain.labelStatus.Text = "已加入自选 " + num + " 个姓名.";
+            if (frmMain.frmZiXuanIsShow && frmZiXuan != null)
+            {
+                frmZiXuan.ReloadDataGridList();
+            }
+        }
+
+        private void btn_ZiXuan_Click(object sender, EventArgs e)
+        {
+            if (!frmMain.frmZiXuanIsShow)
+            {
+                frmMain.frmZiXuanIsShow = true;
+                frmZiXuan = new FrmBeiXuan(frmMain);
+                frmZiXuan.Text = " 自选列表 ";
+                frmZiXuan.MdiParent = frmMain;
+                frmZiXuan.WindowState = FormWindowState.Maximized;
+                frmZiXuan.Show();
+                frmZiXuan.Update();
+            }
+        }
+
+        /// <summary>
+        /// 校验页面
+        /// </summary>
+        private BabyInfoEnt CheckForm()
+        {
+            if (txt_Xing.Text.Trim() == "")
+            {
+                MessageBox.Show("请输入宝贝姓氏!", "提醒", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                txt_Xing.Select();
+                return null;
+            }
+            BabyInfoEnt er = new BabyInfoEnt();
+            er.Xing = txt_Xing.Text.Trim();
+            er.Sex = drp_Sex.Text;
+            er.Year = int.Parse(drp_Year.Text);
+            er.Month = int.Parse(drp_Month.Text);
+            er.Day = int.Parse(drp_Days.Text);
+            er.Hour = int.Parse(drp_Hour.Text);
+            return er;
+        }
+
+        private void txt_Xing_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            // As in FrmShiChiDoNames: backspace and double-byte characters pass, single-byte keys
+            // are blocked.
+            byte[] array = System.Text.Encoding.Default.GetBytes(e.KeyChar.ToString());
+            if (array[0] == 8)
+            {
+                return;
+            }
+            if (array.Length == 1)
+            {
+                e.Handled = true;
+            }
+        }
+
+        private void FrmMelneLors_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            // A build still running would keep the program alive after the main form closes.
+            btn_Stop_Click(null, null);
+            frmMain.frmDoIsShow = false;
         }
     }
 }

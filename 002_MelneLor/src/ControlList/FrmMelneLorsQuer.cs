@@ -198,14 +198,14 @@ namespace MelneLor.ControlList
             {
                 if (drp_TwoBuShou.Text != "")
                 {
-                    selectWhere += " and ";
+                    selectWhere += " and DtBuShou like '" + drp_TwoBuShou.Text.Replace("'", "''") + "%'";
                 }
             }
             if (chk_ThreeBuShou.Checked == true)
             {
                 if (drp_ThreeBuShou.Text != "")
                 {
-                    selectWhere += "";
+                    selectWhere += " and DtBuShou like '%" + drp_ThreeBuShou.Text.Replace("'", "''") + "'";
                 }
             }
         }
