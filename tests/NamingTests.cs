@@ -1,0 +1,65 @@
+using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
+using Bll;
+using MelneLor.ControlList;
+using OleDbDAL;
+using Xunit;
+
+namespace Tests
+{
+    public class NamingTests
+    {
+        private static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        private static void Call(object form, string name, params object[] args)
+        {
+            form.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
+        }
+
+        [Fact]
+        public void CallNameTakesTheNamesOfEachSex()
+        {
+            NameListApp.InitData();
+            CallName callName = new CallName();
+            Assert.Contains(NameListApp.GetList("Sex='男'").Rows[0]["Names"].ToString(), callName.BoyName.ToString());
+            Assert.Contains(NameListApp.GetList("Sex='女'").Rows[0]["Names"].ToString(), callName.GrilName.ToString());
+        }
+
+        [Fact]
+        public void ReFilterSelectsByRadicalOfSecondAndThirdCharacter()
+        {
+            DataTable dt = new DataTable();
+            dt.Columns.Add("DtNames");
+            dt.Columns.Add("DtBuShou");
+            dt.Rows.Add("李浩然", "氵灬");
+            dt.Rows.Add("李清华", "氵十");
+            dt.Rows.Add("李煦", "灬");
+            using (FrmMelneLorsQuer frm = new FrmMelneLorsQuer())
+            {
+                Field<CheckBox>(frm, "chk_TwoBuShou").Checked = true;
+                Field<ComboBox>(frm, "drp_TwoBuShou").Text = "氵";
+                Field<CheckBox>(frm, "chk_ThreeBuShou").Checked = true;
+                Field<ComboBox>(frm, "drp_ThreeBuShou").Text = "灬";
+                Call(frm, "btn_QueDing_Click", null, null);
+                DataRow[] rows = dt.Select(frm.selectWhere);
+                Assert.Single(rows);
+                Assert.Equal("李浩然", rows[0]["DtNames"]);
+            }
+        }
+
+        [Fact]
+        public void ShortlistOpensBeforeAnythingWasAdded()
+        {
+            using (FrmBeiXuan frm = new FrmBeiXuan(null))
+            {
+                // The list is read on a worker thread in the constructor; run the same read here.
+                Call(frm, "ReloadSelectDataTable");
+                Assert.Equal(0, Field<ListView>(frm, "listVeiws").Items.Count);
+            }
+        }
+    }
+}
