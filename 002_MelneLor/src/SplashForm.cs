@@ -34,7 +34,7 @@ namespace MelneLor
         {
             splashForm = new SplashForm();
             splashForm.Show();
-            splashForm.Refresh();
+            Application.DoEvents();
         }
 
         /// <summary>
