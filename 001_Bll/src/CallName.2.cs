@@ -15,14 +15,14 @@ namespace Bll
         }
 
         /// <summary>
-        /// 取得一个性别的全部名字, 按名字库的顺序连在一起
+        /// 取得一个性别的全部名字, 按名字库的顺序, 以逗号分隔
         /// </summary>
         private static StringBuilder GetNames(string sex)
         {
             StringBuilder names = new StringBuilder();
             foreach (DataRow row in OleDbDAL.NameListApp.GetList("Sex='" + sex + "'").Rows)
             {
-                names.Append(row["Names"].ToString().Trim());
+                names.Append(row["Names"].ToString().Trim()).Append(',');
             }
             return names;
         }

@@ -121,9 +121,10 @@ namespace MelneLor.ControlList
         }
 
         /// <summary>
-        /// Runs on buildThread. The characters of the chosen sex's names in the name list are
-        /// combined into given names; each is scored by PoemBll, and names scoring 80 or more are
-        /// listed and kept in BuildDt, as in 诗词起名.
+        /// Runs on buildThread. The given names come from the name list of the chosen sex: its
+        /// one-character names for 二字 and two-character names for 三字, or, with a fixed
+        /// character, that character joined with each character of the list. Each is scored by
+        /// PoemBll and listed with its score, highest first.
         /// </summary>
         private void BeginBuild(object obj)
         {
@@ -136,58 +137,45 @@ namespace MelneLor.ControlList
                 BuildNameConfigEnt config = GetFormInfo();
                 buildBll = new PoemBll(baby, config, this.listVeiws, ref BuildDt);
                 CallName callName = new CallName();
-                string names = (baby.Sex == "女" ? callName.GrilName : callName.BoyName).ToString();
+                string[] names = (baby.Sex == "女" ? callName.GrilName : callName.BoyName).ToString().Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
 
-                // 名字用字: each Chinese character once, without the characters not to use
-                List<string> zi = new List<string>();
-                foreach (char c in names)
-                {
-                    if (c >= '\u4e00' && c <= '\u9fa5' && config.NotUseZi.IndexOf(c) < 0 && !zi.Contains(c.ToString()))
-                    {
-                        zi.Add(c.ToString());
-                    }
-                }
-                // A shuffled order gives different names first on every run.
-                Random ran = new Random();
-                for (int i = zi.Count - 1; i > 0; i--)
-                {
-                    int j = ran.Next(i + 1);
-                    string t = zi[i]; zi[i] = zi[j]; zi[j] = t;
-                }
-
+                List<string> ming = new List<string>();
                 if (config.IsGuDing == 1 && config.NameGeShu == 2)
                 {
-                    AddName(baby, config.GuDingMing);
+                    ming.Add(config.GuDingMing);
                 }
                 else if (config.IsGuDing == 1)
                 {
                     // The fixed character is tried in both places of the given name.
-                    foreach (string z in zi)
+                    foreach (string name in names)
                     {
-                        if (z != config.GuDingMing)
+                        foreach (char c in name)
                         {
-                            AddName(baby, config.GuDingMing + z);
-                            AddName(baby, z + config.GuDingMing);
+                            string z = c.ToString();
+                            if (z != config.GuDingMing && !ming.Contains(config.GuDingMing + z))
+                            {
+                                ming.Add(config.GuDingMing + z);
+                                ming.Add(z + config.GuDingMing);
+                            }
                         }
-                    }
-                }
-                else if (config.NameGeShu == 2)
-                {
-                    foreach (string z in zi)
-                    {
-                        AddName(baby, z);
                     }
                 }
                 else
                 {
-                    // Pass d pairs every character with the one d places after it, so all pairs
-                    // come once and each pass spreads over all first characters.
-                    for (int d = 0; d < zi.Count; d++)
+                    foreach (string name in names)
                     {
-                        for (int i = 0; i < zi.Count; i++)
+                        if (name.Length == config.NameGeShu - 1 && !ming.Contains(name))
                         {
-                            AddName(baby, zi[i] + zi[(i + d) % zi.Count]);
+                            ming.Add(name);
                         }
+                    }
+                }
+                foreach (string m in ming)
+                {
+                    // 不用的字: names holding any of them are left out
+                    if (m.IndexOfAny(config.NotUseZi.ToCharArray()) < 0)
+                    {
+                        AddName(baby, m);
                     }
                 }
             }
@@ -207,19 +195,16 @@ namespace MelneLor.ControlList
         }
 
         /// <summary>
-        /// Scores one given name and, at 80 or more, adds it to listVeiws and BuildDt.
+        /// Scores one given name and adds it to listVeiws and BuildDt.
         /// </summary>
         private void AddName(BabyInfoEnt baby, string ming)
         {
             string names = baby.Xing + ming;
-            if (!PublicNameCheck.CheckNameChongYing(names))
-            {
-                return;
-            }
-            int num = buildBll.GetNameNumber(baby.Xing, ming);
             AllCount++;
-            if (num >= 80)
+            // Names with two characters of the same sound are filtered out, as in 诗词起名.
+            if (PublicNameCheck.CheckNameChongYing(names))
             {
+                int num = buildBll.GetNameNumber(baby.Xing, ming);
                 string PingYing = buildBll.GetNamePingYing(names);
                 string WuXing = buildBll.GetHangZiWuXing(names);
                 string BuShou = GetBuShou(ming);
