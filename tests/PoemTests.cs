@@ -53,5 +53,22 @@ namespace Tests
             Assert.Equal("王星", list.Items[0].Text);
             Assert.Equal("王月", list.Items[1].Text);
         }
+
+        [Fact]
+        public void NameAnalysisShowsGridsThreeTalentsAndScore()
+        {
+            SystemsData.Load();
+            // 王4 小3 明8: 天格5 人格7 地格11 总格15 外格9; 三才 土金木.
+            string text = NameAnalysis.FengXi("王", "小明");
+            Assert.Contains("天格: 5 (土)  吉", text);
+            Assert.Contains("外格: 9 (水)  凶", text);
+            Assert.Contains("三才: 土金木  平", text);
+            Assert.Contains("评分: 79 分", text);
+            Assert.Contains("王(WANG)", text);
+            // A two-character surname: 天格 is 歐15 + 陽11, 地格 is 修9 + 1.
+            text = NameAnalysis.FengXi("欧阳", "修");
+            Assert.Contains("天格: 26 (土)  凶", text);
+            Assert.Contains("地格: 10 (水)  凶", text);
+        }
     }
 }
