@@ -9,6 +9,7 @@ namespace MelneLor.ControlList
 {
     public class FrmWangNianLi : DevComponents.DotNetBar.Office2007Form
     {
+        private System.Windows.Forms.Panel panel_RiLi;
         private System.Windows.Forms.MonthCalendar cal_WangNianLi;
         private DevComponents.DotNetBar.Controls.TextBoxX txt_WangNianLi;
         protected override void Dispose(bool disposing)
@@ -22,12 +23,21 @@ namespace MelneLor.ControlList
 
         private void InitializeComponent()
         {
+            this.panel_RiLi = new System.Windows.Forms.Panel();
             this.cal_WangNianLi = new System.Windows.Forms.MonthCalendar();
             this.txt_WangNianLi = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.panel_RiLi.SuspendLayout();
             this.SuspendLayout();
+            // panel_RiLi
+            this.panel_RiLi.Controls.Add(this.cal_WangNianLi);
+            this.panel_RiLi.Dock = System.Windows.Forms.DockStyle.Left;
+            this.panel_RiLi.Location = new System.Drawing.Point(0, 0);
+            this.panel_RiLi.Name = "panel_RiLi";
+            this.panel_RiLi.Size = new System.Drawing.Size(280, 262);
+            this.panel_RiLi.TabIndex = 0;
             // cal_WangNianLi
-            this.cal_WangNianLi.Dock = System.Windows.Forms.DockStyle.Left;
-            this.cal_WangNianLi.Location = new System.Drawing.Point(0, 0);
+            this.cal_WangNianLi.Font = new System.Drawing.Font("宋体", 12F);
+            this.cal_WangNianLi.Location = new System.Drawing.Point(12, 12);
             // ChineseLunisolarCalendar covers these years only.
             this.cal_WangNianLi.MinDate = new System.DateTime(1901, 2, 19);
             this.cal_WangNianLi.MaxDate = new System.DateTime(2100, 12, 31);
@@ -37,9 +47,10 @@ namespace MelneLor.ControlList
             this.cal_WangNianLi.DateChanged += new System.Windows.Forms.DateRangeEventHandler(this.cal_WangNianLi_DateChanged);
             // txt_WangNianLi
             this.txt_WangNianLi.Border.Class = "TextBoxBorder";
+            this.txt_WangNianLi.BackColor = System.Drawing.Color.White;
             this.txt_WangNianLi.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txt_WangNianLi.Font = new System.Drawing.Font("宋体", 12F);
-            this.txt_WangNianLi.Location = new System.Drawing.Point(230, 0);
+            this.txt_WangNianLi.Location = new System.Drawing.Point(280, 0);
             this.txt_WangNianLi.Multiline = true;
             this.txt_WangNianLi.Name = "txt_WangNianLi";
             this.txt_WangNianLi.ReadOnly = true;
@@ -50,10 +61,11 @@ namespace MelneLor.ControlList
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(630, 262);
             this.Controls.Add(this.txt_WangNianLi);
-            this.Controls.Add(this.cal_WangNianLi);
+            this.Controls.Add(this.panel_RiLi);
             this.Name = "FrmWangNianLi";
             this.Text = "FrmWangNianLi";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmWangNianLi_FormClosing);
+            this.panel_RiLi.ResumeLayout(false);
             this.ResumeLayout(false);
 
         }

@@ -71,6 +71,7 @@ namespace MelneLor.ControlList
             this.btn_ChaXun.Click += new System.EventHandler(this.btn_ChaXun_Click);
             // txt_ZiDian
             this.txt_ZiDian.Border.Class = "TextBoxBorder";
+            this.txt_ZiDian.BackColor = System.Drawing.Color.White;
             this.txt_ZiDian.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txt_ZiDian.Font = new System.Drawing.Font("宋体", 12F);
             this.txt_ZiDian.Location = new System.Drawing.Point(0, 45);
