@@ -78,12 +78,12 @@ namespace OleDbDAL
             dt.Rows.Add(dr11);            DataRow dr12 = dt.NewRow();
             dr12["id"] = "13";
             dr12["jiazi"] = "丙子";
-            dr12["layin"] = "洞下水";
+            dr12["layin"] = "涧下水";
             dt.Rows.Add(dr12);
             DataRow dr13 = dt.NewRow();
             dr13["id"] = "14";
             dr13["jiazi"] = "丁丑";
-            dr13["layin"] = "洞下水";
+            dr13["layin"] = "涧下水";
             dt.Rows.Add(dr13);
             DataRow dr14 = dt.NewRow();
             dr14["id"] = "15";
