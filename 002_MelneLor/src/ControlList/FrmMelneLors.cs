@@ -214,7 +214,9 @@ namespace MelneLor.ControlList
                 lis.SubItems.Add(PingYing);
                 lis.SubItems.Add(WuXing);
                 lis.SubItems.Add(BuShou);
-                this.listVeiws.Items.Add(lis);
+                // Added on the window's own thread: a list filled from buildThread stops
+                // repainting under Mono once another MDI window has been in front of it.
+                this.listVeiws.Invoke(new MethodInvoker(delegate { this.listVeiws.Items.Add(lis); }));
 
                 BuildCount++;
                 DataRow dr = BuildDt.NewRow();
