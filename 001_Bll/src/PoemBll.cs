@@ -162,7 +162,7 @@ namespace Bll
                                     lis.SubItems.Add(PingYing);
                                     lis.SubItems.Add(WuXing);
                                     lis.SubItems.Add(row["ShiGeMingCheng"].ToString() + "(唐诗)");
-                                    this.list.Items.Add(lis);
+                                    this.list.Invoke(new MethodInvoker(delegate { this.list.Items.Add(lis); }));
                                     // Pauses after each listed name in the Tang branch only; the
                                     // Song branch below adds rows without the pause.
                                     System.Threading.Thread.Sleep(50);
@@ -218,7 +218,7 @@ namespace Bll
                                     lis.SubItems.Add(PingYing);
                                     lis.SubItems.Add(WuXing);
                                     lis.SubItems.Add(row["ShiGeMingCheng"].ToString() + "(宋词)");
-                                    this.list.Items.Add(lis);
+                                    this.list.Invoke(new MethodInvoker(delegate { this.list.Items.Add(lis); }));
                                     this.AddDt(_babyInfo.Xing + names, num, PingYing, WuXing, row["ShiGeMingCheng"].ToString());
                                     this.labelStatus.Text = "已生成 " + BuildCount + " 姓名, 过滤了 " + (AllCount - BuildCount).ToString() + " 个姓名.";
                                 }
