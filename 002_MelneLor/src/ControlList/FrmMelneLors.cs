@@ -54,7 +54,7 @@ namespace MelneLor.ControlList
             BuildDt.Columns.Add("DtThreeZiBiHua", Type.GetType("System.Int32"));
             BuildDt.Columns.Add("DtAllZiBiHua", Type.GetType("System.Int32"));
 
-            // BeginBuild runs on buildThread and fills listVeiws and the buttons directly.
+            // BeginBuild runs on buildThread and sets the buttons and the status label directly.
             CheckForIllegalCrossThreadCalls = false;
 
             lvwColumnSorter = new ListViewColumnSorter();
