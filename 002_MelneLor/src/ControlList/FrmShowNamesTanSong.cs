@@ -43,6 +43,7 @@ namespace MelneLor.ControlList
             this.txt_Poem.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.txt_Poem.Size = new System.Drawing.Size(640, 150);
             this.txt_Poem.TabIndex = 0;
+            this.txt_Poem.TabStop = false;
             // panel1
             this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel1.Location = new System.Drawing.Point(0, 150);
@@ -60,6 +61,7 @@ namespace MelneLor.ControlList
             this.txt_FengXi.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.txt_FengXi.Size = new System.Drawing.Size(640, 365);
             this.txt_FengXi.TabIndex = 2;
+            this.txt_FengXi.TabStop = false;
             // FrmShowNamesTanSong
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;

@@ -63,10 +63,10 @@ namespace MelneLor.ControlList
             {
                 DataRow dr = dt.Rows[0];
                 str.Append("  " + dr["吉否"] + "  " + dr["一字描述"] + "\r\n");
-                str.Append("    基业: " + dr["基业"] + "\r\n");
-                str.Append("    家庭: " + dr["家庭"] + "\r\n");
-                str.Append("    健康: " + dr["健康"] + "\r\n");
-                str.Append("    含意: " + dr["含意"] + "\r\n");
+                str.Append("基业：" + dr["基业"] + "\r\n");
+                str.Append("家庭：" + dr["家庭"] + "\r\n");
+                str.Append("健康：" + dr["健康"] + "\r\n");
+                str.Append("含意：" + dr["含意"] + "\r\n");
             }
             else
             {
