@@ -1,7 +1,8 @@
 -- Systems database (read by OleDbDAL through DbHelperOledb, file "1": Systems|Systems.db).
 -- The build turns this file into Systems.db with the sqlite3 tool.
 -- Facts from Unicode's Unihan data: BiHua.BH is kTotalStrokes of the traditional form (kTraditionalVariant);
--- PianPan.pp is the radical of kRSUnicode (CJKRadicals.txt), written 艹 辶 阝 where only that form occurs.
+-- PianPan.pp is the radical of kRSUnicode (CJKRadicals.txt), written 艹 辶 阝 where only that form occurs,
+-- and in the side form that the character shows (氵 亻 忄 扌 王 礻 衤 刂 灬 月 爫 攵 罒), set at the end.
 -- HanZiWuXing.wh: a character whose radical belongs to an element takes it (木 艹 竹 禾: 木; 水 冫 雨: 水;
 -- 火 日: 火; 土 山 石 田: 土; 金 钅 玉: 金); any other takes it from the initial of its first kMandarin reading
 -- by the five tones (b p m f: 水; d t n l: 火; g k h j q x: 木; z c s zh ch sh r: 金; none: 土).
@@ -2954,4 +2955,17 @@ INSERT INTO PianPan VALUES
 ('乃','丿'),
 ('夫','大'),
 ('兮','八');
+UPDATE PianPan SET pp='氵' WHERE pp='水' AND hz NOT IN ('水','永','泰','淼','泉');
+UPDATE PianPan SET pp='亻' WHERE pp='人' AND hz NOT IN ('人','以','令','余');
+UPDATE PianPan SET pp='忄' WHERE pp='心' AND hz IN ('慎','怀','恒','恺','怡','悦','忆','情');
+UPDATE PianPan SET pp='扌' WHERE pp='手' AND hz NOT IN ('手','擎','承');
+UPDATE PianPan SET pp='王' WHERE pp='玉' AND hz <> '玉';
+UPDATE PianPan SET pp='礻' WHERE pp='示' AND hz <> '示';
+UPDATE PianPan SET pp='衤' WHERE pp='衣' AND hz IN ('衿');
+UPDATE PianPan SET pp='刂' WHERE pp='刀' AND hz IN ('则','刚','刘');
+UPDATE PianPan SET pp='灬' WHERE pp='火' AND hz IN ('然','熙','燕','熊');
+UPDATE PianPan SET pp='月' WHERE pp='肉' AND hz IN ('胜','胡','腾');
+UPDATE PianPan SET pp='爫' WHERE hz='爱';
+UPDATE PianPan SET pp='攵' WHERE hz='敏';
+UPDATE PianPan SET pp='罒' WHERE hz='罗';
 COMMIT;
