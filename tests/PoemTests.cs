@@ -65,9 +65,10 @@ namespace Tests
             Assert.Contains("三才: 土金木  平", text);
             Assert.Contains("评分: 79 分", text);
             Assert.Contains("王(WANG)", text);
-            // A two-character surname: 天格 is 歐15 + 陽11, 地格 is 修9 + 1.
+            // A two-character surname: 天格 is 歐15 + 陽11, 人格 陽11 + 修9, 地格 修9 + 1.
             text = NameAnalysis.FengXi("欧阳", "修");
             Assert.Contains("天格: 26 (土)  凶", text);
+            Assert.Contains("人格: 20 (水)", text);
             Assert.Contains("地格: 10 (水)  凶", text);
         }
     }

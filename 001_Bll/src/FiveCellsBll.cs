@@ -39,15 +39,14 @@ namespace Bll
             //计算人格
             if (x.Length == 2)
             {
-                // The person grid uses the surname's last character and the given name's first,
-                // plus the sky grid for two-character surnames; for example, a sky grid of 20 and
-                // a one-character name of 8 strokes gives 28.
+                // The person grid uses the surname's last character and the given name's first;
+                // for example, a surname ending in 12 strokes and a name starting with 8 gives 20.
                 if (g.Length == 1 || g.Length == 2)
                 {
                     if (g.Length == 1)
-                        fc.ManCells = fc.SkyCells + FiveCellsBll.GetBiHua(ChineseZhuanHuan.Traditionalized(g[0].ToString()));
+                        fc.ManCells = FiveCellsBll.GetBiHua(ChineseZhuanHuan.Traditionalized(x[1].ToString())) + FiveCellsBll.GetBiHua(ChineseZhuanHuan.Traditionalized(g[0].ToString()));
                     else if (g.Length == 2)
-                        fc.ManCells = fc.SkyCells + FiveCellsBll.GetBiHua(ChineseZhuanHuan.Traditionalized(g[1].ToString()));
+                        fc.ManCells = FiveCellsBll.GetBiHua(ChineseZhuanHuan.Traditionalized(x[1].ToString())) + FiveCellsBll.GetBiHua(ChineseZhuanHuan.Traditionalized(g[0].ToString()));
                 }
             }
             else if (x.Length == 1)
