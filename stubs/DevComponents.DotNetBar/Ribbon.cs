@@ -60,6 +60,8 @@ namespace DevComponents.DotNetBar
 			header.AutoSize = false;
 			header.Height = 25;
 			header.ShowItemToolTips = false;
+			header.MouseDown += HeaderMouseDown;
+			header.MouseMove += HeaderMouseMove;
 			Controls.Add(header);
 		}
 
@@ -98,6 +100,13 @@ namespace DevComponents.DotNetBar
 					header.Items.Add(label);
 				}
 			}
+			if (CaptionVisible)
+			{
+				// The form's caption buttons, as the ribbon draws them for a form without a border.
+				CaptionButton("×", delegate(Form f) { f.Close(); });
+				CaptionButton("□", delegate(Form f) { f.WindowState = f.WindowState == FormWindowState.Maximized ? FormWindowState.Normal : FormWindowState.Maximized; });
+				CaptionButton("—", delegate(Form f) { f.WindowState = FormWindowState.Minimized; });
+			}
 			RibbonTabItem selected = null;
 			foreach (BaseItem item in items)
 			{
@@ -123,6 +132,31 @@ namespace DevComponents.DotNetBar
 				SelectTab(selected);
 			}
 			RibbonPredefinedColorSchemes.Apply(this, Office2007ColorTable, Color.Empty);
+		}
+
+		private void CaptionButton(string text, Action<Form> action)
+		{
+			ToolStripButton button = new ToolStripButton(text);
+			button.Alignment = ToolStripItemAlignment.Right;
+			button.Click += delegate { action(FindForm()); };
+			header.Items.Add(button);
+		}
+
+		// Dragging the caption strip moves the form.
+		private Point dragStart;
+
+		private void HeaderMouseDown(object sender, MouseEventArgs e)
+		{
+			dragStart = e.Button == MouseButtons.Left && header.GetItemAt(e.Location) == null ? e.Location : Point.Empty;
+		}
+
+		private void HeaderMouseMove(object sender, MouseEventArgs e)
+		{
+			Form form = FindForm();
+			if (CaptionVisible && dragStart != Point.Empty && e.Button == MouseButtons.Left && form.WindowState == FormWindowState.Normal)
+			{
+				form.Location = new Point(form.Left + e.X - dragStart.X, form.Top + e.Y - dragStart.Y);
+			}
 		}
 
 		private void SelectTab(RibbonTabItem selected)
