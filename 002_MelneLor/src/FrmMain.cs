@@ -303,9 +303,9 @@ namespace MelneLor
 		private void btn_QiMingZhiShi_Click(object sender, EventArgs e)
 		{
 			Process process = new Process();
-			// The help file sits in the folder of the executing assembly. Process.Start opens it
-			// through the shell's file association for .chm.
-			process.StartInfo.FileName = Directory.GetParent(Assembly.GetExecutingAssembly().Location) + "//QiMingBanZhu.chm";
+			// The help file sits in the folder of the executing assembly; hh.exe (HTML Help) opens it.
+			process.StartInfo.FileName = "hh.exe";
+			process.StartInfo.Arguments = Directory.GetParent(Assembly.GetExecutingAssembly().Location) + "//QiMingBanZhu.chm";
 			process.Start();
 			if (process.HasExited)
 			{
