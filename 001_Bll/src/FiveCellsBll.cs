@@ -43,10 +43,7 @@ namespace Bll
                 // for example, a surname ending in 12 strokes and a name starting with 8 gives 20.
                 if (g.Length == 1 || g.Length == 2)
                 {
-                    if (g.Length == 1)
-                        fc.ManCells = FiveCellsBll.GetBiHua(ChineseZhuanHuan.Traditionalized(x[1].ToString())) + FiveCellsBll.GetBiHua(ChineseZhuanHuan.Traditionalized(g[0].ToString()));
-                    else if (g.Length == 2)
-                        fc.ManCells = FiveCellsBll.GetBiHua(ChineseZhuanHuan.Traditionalized(x[1].ToString())) + FiveCellsBll.GetBiHua(ChineseZhuanHuan.Traditionalized(g[0].ToString()));
+                    fc.ManCells = FiveCellsBll.GetBiHua(ChineseZhuanHuan.Traditionalized(x[1].ToString())) + FiveCellsBll.GetBiHua(ChineseZhuanHuan.Traditionalized(g[0].ToString()));
                 }
             }
             else if (x.Length == 1)
