@@ -534,6 +534,7 @@ namespace MelneLor
 		{
 			FrmHangZiWuXing frmHangZiWuXing = new FrmHangZiWuXing();
 			frmHangZiWuXing.ShowDialog();
+			frmHangZiWuXing.Dispose();
 		}
 
 		private void FrmMain_Layout(object sender, LayoutEventArgs e)
@@ -564,38 +565,44 @@ namespace MelneLor
 				// the update check and the naming window.
 				if (regInfo == null)
 				{
-					RegInit regInit = new RegInit();
-					if (regInit.ShowDialog() != DialogResult.OK)
+					using (RegInit regInit = new RegInit())
 					{
-						Close();
-						return;
-					}
-					// userType is compared exactly, so only "old" (log in) and "new" (register)
-					// are accepted.
-					if (regInit.userType == "old")
-					{
-						FrmLoginGuest frmLoginGuest = new FrmLoginGuest();
-						if (frmLoginGuest.ShowDialog() != DialogResult.OK)
+						if (regInit.ShowDialog() != DialogResult.OK)
 						{
 							Close();
 							return;
 						}
-						regInfo = frmLoginGuest.reginfo;
-					}
-					else if (regInit.userType == "new")
-					{
-						FrmRegNewGuest frmRegNewGuest = new FrmRegNewGuest();
-						if (frmRegNewGuest.ShowDialog() != DialogResult.OK)
+						// userType is compared exactly, so only "old" (log in) and "new" (register)
+						// are accepted.
+						if (regInit.userType == "old")
+						{
+							using (FrmLoginGuest frmLoginGuest = new FrmLoginGuest())
+							{
+								if (frmLoginGuest.ShowDialog() != DialogResult.OK)
+								{
+									Close();
+									return;
+								}
+								regInfo = frmLoginGuest.reginfo;
+							}
+						}
+						else if (regInit.userType == "new")
+						{
+							using (FrmRegNewGuest frmRegNewGuest = new FrmRegNewGuest())
+							{
+								if (frmRegNewGuest.ShowDialog() != DialogResult.OK)
+								{
+									Close();
+									return;
+								}
+								regInfo = frmRegNewGuest.reginfo;
+							}
+						}
+						else
 						{
 							Close();
 							return;
 						}
-						regInfo = frmRegNewGuest.reginfo;
-					}
-					else
-					{
-						Close();
-						return;
 					}
 				}
 			}

@@ -325,6 +325,7 @@ namespace MelneLor.ControlList
                 listVeiws.EndUpdate();
                 frmMain.labelStatus.Text = "筛选出 " + listVeiws.Items.Count + " 个姓名.";
             }
+            frm.Dispose();
         }
 
         /// <summary>

@@ -85,6 +85,7 @@ namespace MelneLor.ControlList
                     MessageBox.Show("未注册版本无法使用,请您先注册!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     FrmRegSystems fRegSys = new FrmRegSystems();
                     fRegSys.ShowDialog();
+                    fRegSys.Dispose();
                 }
             }
             catch (System.Exception)

@@ -297,6 +297,7 @@ namespace MelneLor.ControlList
                 frm.Source = _source;
                 frm.FengXiName();
                 frm.ShowDialog();
+                frm.Dispose();
             }
             catch (Exception ex)
             {

@@ -125,6 +125,7 @@ namespace MelneLor.ControlList
                     System.Windows.Forms.MessageBox.Show("未注册版本无法使用,请您先注册!", "提示", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                     FrmRegSystems frmRegSystem = new FrmRegSystems();
                     frmRegSystem.ShowDialog();
+                    frmRegSystem.Dispose();
                 }
             }
             catch (Exception)
@@ -181,6 +182,7 @@ namespace MelneLor.ControlList
                     System.Windows.Forms.MessageBox.Show("未注册版本无法使用,请您先注册!", "提示", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                     FrmRegSystems frmRegSystem = new FrmRegSystems();
                     frmRegSystem.ShowDialog();
+                    frmRegSystem.Dispose();
                 }
             }
             catch (Exception)
@@ -237,6 +239,7 @@ namespace MelneLor.ControlList
                     System.Windows.Forms.MessageBox.Show("未注册版本无法使用,请您先注册!", "提示", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                     FrmRegSystems frmRegSystem = new FrmRegSystems();
                     frmRegSystem.ShowDialog();
+                    frmRegSystem.Dispose();
                 }
             }
             catch (Exception)
@@ -293,6 +296,7 @@ namespace MelneLor.ControlList
                     System.Windows.Forms.MessageBox.Show("未注册版本无法使用,请您先注册!", "提示", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                     FrmRegSystems frmRegSystem = new FrmRegSystems();
                     frmRegSystem.ShowDialog();
+                    frmRegSystem.Dispose();
                 }
             }
             catch (Exception)
@@ -349,6 +353,7 @@ namespace MelneLor.ControlList
                     System.Windows.Forms.MessageBox.Show("未注册版本无法使用,请您先注册!", "提示", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                     FrmRegSystems frmRegSystem = new FrmRegSystems();
                     frmRegSystem.ShowDialog();
+                    frmRegSystem.Dispose();
                 }
             }
             catch (Exception)
@@ -405,6 +410,7 @@ namespace MelneLor.ControlList
                     System.Windows.Forms.MessageBox.Show("未注册版本无法使用,请您先注册!", "提示", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                     FrmRegSystems frmRegSystem = new FrmRegSystems();
                     frmRegSystem.ShowDialog();
+                    frmRegSystem.Dispose();
                 }
             }
             catch (Exception)
@@ -461,6 +467,7 @@ namespace MelneLor.ControlList
                     System.Windows.Forms.MessageBox.Show("未注册版本无法使用,请您先注册!", "提示", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                     FrmRegSystems frmRegSystem = new FrmRegSystems();
                     frmRegSystem.ShowDialog();
+                    frmRegSystem.Dispose();
                 }
             }
             catch (Exception)
@@ -517,6 +524,7 @@ namespace MelneLor.ControlList
                     System.Windows.Forms.MessageBox.Show("未注册版本无法使用,请您先注册!", "提示", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                     FrmRegSystems frmRegSystem = new FrmRegSystems();
                     frmRegSystem.ShowDialog();
+                    frmRegSystem.Dispose();
                 }
             }
             catch (Exception)
@@ -573,6 +581,7 @@ namespace MelneLor.ControlList
                     System.Windows.Forms.MessageBox.Show("未注册版本无法使用,请您先注册!", "提示", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                     FrmRegSystems frmRegSystem = new FrmRegSystems();
                     frmRegSystem.ShowDialog();
+                    frmRegSystem.Dispose();
                 }
             }
             catch (Exception)
@@ -629,6 +638,7 @@ namespace MelneLor.ControlList
                     System.Windows.Forms.MessageBox.Show("未注册版本无法使用,请您先注册!", "提示", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                     FrmRegSystems frmRegSystem = new FrmRegSystems();
                     frmRegSystem.ShowDialog();
+                    frmRegSystem.Dispose();
                 }
             }
             catch (Exception)
