@@ -1,4 +1,5 @@
 using System.Data;
+using Bll;
 using OleDbDAL;
 using Xunit;
 
@@ -20,6 +21,7 @@ namespace Tests
             Table81App.InitData();
             NameListApp.InitData();
             PianPanApp.InitData();
+            PoemZhiYuanBll.InitData();
         }
 
         public static void Load()

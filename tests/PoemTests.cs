@@ -5,6 +5,7 @@ using Bll;
 using MelneLor;
 using MelneLor.ControlList;
 using MelneLor.Tools;
+using Model;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using OleDbDAL;
@@ -70,6 +71,20 @@ namespace Tests
             Assert.Contains("天格: 26 (土)  凶", text);
             Assert.Contains("人格: 20 (水)", text);
             Assert.Contains("地格: 10 (水)  凶", text);
+        }
+
+        [Fact]
+        public void NameSourceShowsThePoemThatHoldsTheName()
+        {
+            SystemsData.Load();
+            // 点绛唇 comes first by 王禹偁; 东 and 春 are in 林逋's.
+            using (FrmShowNamesTanSong frm = new FrmShowNamesTanSong(new BabyInfoEnt { Xing = "李" }))
+            {
+                frm.Ming = "东春";
+                frm.Source = "点绛唇(宋词)";
+                frm.FengXiName();
+                Assert.Contains("林逋", frm.Controls["txt_Poem"].Text);
+            }
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Bll;
@@ -110,7 +111,8 @@ namespace MelneLor.ControlList
             txt_Poem.Text = "";
             foreach (DataRow row in poems.Rows)
             {
-                if (row["ShiGeMingCheng"].ToString() == title)
+                // 宋词的词牌多有同名, 取含有名字各字的那一首
+                if (row["ShiGeMingCheng"].ToString() == title && Ming.All(c => row["Infos"].ToString().IndexOf(c) >= 0))
                 {
                     txt_Poem.Text = "《" + title + "》  " + row["ZuoZhe"] + "  (" + row["LeiXing"] + ")\r\n\r\n"
                         + row["Infos"] + "\r\n\r\n" + row["FangYi"];
