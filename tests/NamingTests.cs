@@ -61,5 +61,22 @@ namespace Tests
                 Assert.Equal(0, Field<ListView>(frm, "listVeiws").Items.Count);
             }
         }
+
+        [Fact]
+        public void ShortlistReloadListsEachNameOnce()
+        {
+            using (FrmBeiXuan frm = new FrmBeiXuan(null))
+            {
+                ListView list = Field<ListView>(frm, "listVeiws");
+                // Twice what ReloadSelectDataTable does for a file that holds one name.
+                for (int i = 0; i < 2; i++)
+                {
+                    list.Items.Clear();
+                    frm.AddListVeiw(new ListViewItem("李明"));
+                    frm.ClearListVeiwCache();
+                }
+                Assert.Single(list.Items);
+            }
+        }
     }
 }

@@ -288,6 +288,7 @@ namespace MelneLor.ControlList {
                 }
                 listVeiws.Items.AddRange(listViewCache);
                 listVeiws.EndUpdate();
+                ListVeiwCache.Clear();
             }
             catch (Exception) {
             }
