@@ -1,6 +1,6 @@
 // Stand-in for Excel's interop assembly: Excel is a host program these machines lack. Only the
 // members the program calls. Workbooks.Add(file) only remembers the file; Visible = true hands
-// each remembered file to the desktop's opener.
+// each remembered file to the desktop's opener, xdg-open (Mono does not shell-execute a document).
 using System.Collections.Generic;
 using System.Diagnostics;
 
@@ -32,7 +32,7 @@ namespace Microsoft.Office.Interop.Excel
                 {
                     foreach (Workbook book in workbooks.Books)
                     {
-                        Process.Start(book.File);
+                        Process.Start("xdg-open", "\"" + book.File + "\"");
                     }
                 }
             }
