@@ -15,7 +15,7 @@ namespace Tests
             return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
-        private static void Call(object form, string name, params object[] args)
+        internal static void Call(object form, string name, params object[] args)
         {
             form.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
         }

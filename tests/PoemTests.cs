@@ -86,5 +86,30 @@ namespace Tests
                 Assert.Contains("林逋", frm.Controls["txt_Poem"].Text);
             }
         }
+
+        [Fact]
+        public void NameEvaluationPromptsForALatinLetter()
+        {
+            using (FrmNamePingChe frm = new FrmNamePingChe(null))
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                frm.Controls.Find("txt_Xing", true)[0].Text = "李";
+                frm.Controls.Find("txt_Ming", true)[0].Text = "ab";
+                string prompt = null;
+                // Closes the message box the click shows (the only form shown).
+                timer.Tick += delegate
+                {
+                    if (Application.OpenForms.Count > 0)
+                    {
+                        prompt = Application.OpenForms[0].Text;
+                        Application.OpenForms[0].Close();
+                    }
+                };
+                timer.Start();
+                NamingTests.Call(frm, "btn_PingChe_Click", null, null);
+                Assert.Equal("", frm.Controls["txt_FengXi"].Text);
+                Assert.Equal("提示", prompt);
+            }
+        }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
+using Microsoft.International.Converters.PinYinConverter;
 
 namespace MelneLor.ControlList
 {
@@ -168,6 +169,20 @@ namespace MelneLor.ControlList
             }
             else
             {
+                // 笔画只对汉字有数, 同新华字典提示非汉字
+                string notHanZi = "";
+                foreach (char c in txt_Xing.Text.Trim() + txt_Ming.Text.Trim())
+                {
+                    if (!ChineseChar.IsValidChar(c))
+                    {
+                        notHanZi += c.ToString();
+                    }
+                }
+                if (notHanZi != "")
+                {
+                    MessageBox.Show("\"" + notHanZi + "\" 不是汉字, 请输入汉字!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    return;
+                }
                 txt_FengXi.Text = NameAnalysis.FengXi(txt_Xing.Text.Trim(), txt_Ming.Text.Trim());
             }
         }
