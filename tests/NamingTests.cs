@@ -15,7 +15,7 @@ namespace Tests
             return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
-        private static void Call(object form, string name, params object[] args)
+        internal static void Call(object form, string name, params object[] args)
         {
             form.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
         }
@@ -59,6 +59,23 @@ namespace Tests
                 // The list is read on a worker thread in the constructor; run the same read here.
                 Call(frm, "ReloadSelectDataTable");
                 Assert.Equal(0, Field<ListView>(frm, "listVeiws").Items.Count);
+            }
+        }
+
+        [Fact]
+        public void ShortlistReloadListsEachNameOnce()
+        {
+            using (FrmBeiXuan frm = new FrmBeiXuan(null))
+            {
+                ListView list = Field<ListView>(frm, "listVeiws");
+                // Twice what ReloadSelectDataTable does for a file that holds one name.
+                for (int i = 0; i < 2; i++)
+                {
+                    list.Items.Clear();
+                    frm.AddListVeiw(new ListViewItem("李明"));
+                    frm.ClearListVeiwCache();
+                }
+                Assert.Single(list.Items);
             }
         }
     }

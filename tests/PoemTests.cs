@@ -5,6 +5,7 @@ using Bll;
 using MelneLor;
 using MelneLor.ControlList;
 using MelneLor.Tools;
+using Model;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using OleDbDAL;
@@ -70,6 +71,45 @@ namespace Tests
             Assert.Contains("天格: 26 (土)  凶", text);
             Assert.Contains("人格: 20 (水)", text);
             Assert.Contains("地格: 10 (水)  凶", text);
+        }
+
+        [Fact]
+        public void NameSourceShowsThePoemThatHoldsTheName()
+        {
+            SystemsData.Load();
+            // 点绛唇 comes first by 王禹偁; 东 and 春 are in 林逋's.
+            using (FrmShowNamesTanSong frm = new FrmShowNamesTanSong(new BabyInfoEnt { Xing = "李" }))
+            {
+                frm.Ming = "东春";
+                frm.Source = "点绛唇(宋词)";
+                frm.FengXiName();
+                Assert.Contains("林逋", frm.Controls["txt_Poem"].Text);
+            }
+        }
+
+        [Fact]
+        public void NameEvaluationPromptsForALatinLetter()
+        {
+            using (FrmNamePingChe frm = new FrmNamePingChe(null))
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                frm.Controls.Find("txt_Xing", true)[0].Text = "李";
+                frm.Controls.Find("txt_Ming", true)[0].Text = "ab";
+                string prompt = null;
+                // Closes the message box the click shows (the only form shown).
+                timer.Tick += delegate
+                {
+                    if (Application.OpenForms.Count > 0)
+                    {
+                        prompt = Application.OpenForms[0].Text;
+                        Application.OpenForms[0].Close();
+                    }
+                };
+                timer.Start();
+                NamingTests.Call(frm, "btn_PingChe_Click", null, null);
+                Assert.Equal("", frm.Controls["txt_FengXi"].Text);
+                Assert.Equal("提示", prompt);
+            }
         }
     }
 }
