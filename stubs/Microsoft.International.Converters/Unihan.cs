@@ -1,4 +1,4 @@
-// Stand-in for the pinyin/stroke and Chinese converter packs (not served by any registry).
+// Stand-in for the pinyin/stroke pack (not served by any registry).
 // Reads Unicode's Unihan data as Debian's unicode-data package installs it.
 using System;
 using System.Collections.Generic;
@@ -17,7 +17,6 @@ namespace Microsoft.International.Converters
         private static readonly object sync = new object();
         private static Dictionary<char, List<string>> readings;
         private static Dictionary<char, int> strokes;
-        private static Dictionary<char, string> traditional;
 
         /// <summary>
         /// Readings as kMandarin gives them first, then the others of kXHC1983 and kHanyuPinyin.
@@ -74,34 +73,6 @@ namespace Microsoft.International.Converters
                         strokes = d;
                     }
                     return strokes;
-                }
-            }
-        }
-
-        /// <summary>
-        /// kTraditionalVariant: a character that lists itself stays as it is, else the first listed.
-        /// </summary>
-        public static Dictionary<char, string> Traditional
-        {
-            get
-            {
-                lock (sync)
-                {
-                    if (traditional == null)
-                    {
-                        Dictionary<char, string> d = new Dictionary<char, string>();
-                        Read("Unihan_Variants.txt.bz2", delegate(char c, string key, string value)
-                        {
-                            if (key != "kTraditionalVariant") return;
-                            string own = "U+" + ((int)c).ToString("X4");
-                            if (Array.IndexOf(value.Split(' '), own) >= 0) return;
-                            string first = value.Split(' ')[0];
-                            int cp = Convert.ToInt32(first.Substring(2), 16);
-                            if (cp <= 0xFFFF) d[c] = ((char)cp).ToString();
-                        });
-                        traditional = d;
-                    }
-                    return traditional;
                 }
             }
         }
