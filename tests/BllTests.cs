@@ -32,6 +32,15 @@ namespace Tests
         }
 
         [Fact]
+        public void StrokesCountTheUsualTraditionalForm()
+        {
+            SystemsData.Load();
+            // OpenCC's first form: 乐 樂 (15 strokes), 风 風; 家 (家 傢) stays.
+            Assert.Equal("樂風家", ChineseZhuanHuan.Traditionalized("乐风家"));
+            Assert.Equal(15, FiveCellsBll.GetBiHua("乐"));
+        }
+
+        [Fact]
         public void ChongYingRejectsRepeatedSound()
         {
             Assert.False(PublicNameCheck.CheckNameChongYing("李丽"));
