@@ -5,6 +5,7 @@ using Bll;
 using MelneLor;
 using MelneLor.ControlList;
 using MelneLor.Tools;
+using Model;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using OleDbDAL;
@@ -52,6 +53,16 @@ namespace Tests
             list.Items.Add(new ListViewItem(new string[] { "王星", "85" }));
             Assert.Equal("王星", list.Items[0].Text);
             Assert.Equal("王月", list.Items[1].Text);
+        }
+
+        [Fact]
+        public void PoemNameGetsOneElementPerCharacter()
+        {
+            SystemsData.Load();
+            DataTable dt = null;
+            PoemBll bll = new PoemBll(new BabyInfoEnt(), new BuildNameConfigEnt(), null, ref dt);
+            // 是 and 床 come from 静夜思, not from the name list: 是 by its radical 日, 床 by chuang.
+            Assert.Equal("木火金", bll.GetHangZiWuXing("李是床"));
         }
 
         [Fact]
