@@ -56,6 +56,16 @@ namespace Tests
         }
 
         [Fact]
+        public void PoemNameGetsOneElementPerCharacter()
+        {
+            SystemsData.Load();
+            DataTable dt = null;
+            PoemBll bll = new PoemBll(new BabyInfoEnt(), new BuildNameConfigEnt(), null, ref dt);
+            // 是 and 床 come from 静夜思, not from the name list: 是 by its radical 日, 床 by chuang.
+            Assert.Equal("木火金", bll.GetHangZiWuXing("李是床"));
+        }
+
+        [Fact]
         public void NameAnalysisShowsGridsThreeTalentsAndScore()
         {
             SystemsData.Load();
