@@ -169,7 +169,7 @@ namespace MelneLor.ControlList
             }
             else
             {
-                // 笔画只对汉字有数, 同新华字典提示非汉字
+                // Only Chinese characters have strokes: any other gets 新华字典's prompt.
                 string notHanZi = "";
                 foreach (char c in txt_Xing.Text.Trim() + txt_Ming.Text.Trim())
                 {

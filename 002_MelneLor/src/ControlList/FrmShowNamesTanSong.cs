@@ -111,7 +111,7 @@ namespace MelneLor.ControlList
             txt_Poem.Text = "";
             foreach (DataRow row in poems.Rows)
             {
-                // 宋词的词牌多有同名, 取含有名字各字的那一首
+                // 宋词 tune titles repeat, so the poem is the one of that title that holds every character of the name.
                 if (row["ShiGeMingCheng"].ToString() == title && Ming.All(c => row["Infos"].ToString().IndexOf(c) >= 0))
                 {
                     txt_Poem.Text = "《" + title + "》  " + row["ZuoZhe"] + "  (" + row["LeiXing"] + ")\r\n\r\n"
