@@ -6,8 +6,8 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// FrmMain.Init's calls, once per test run: JiaZiApp and ShowTable81App (through Table81App)
-    /// add their columns on each call, so a second call throws.
+    /// FrmMain.Init's calls, once per test run. The tests run one at a time (xunit.runner.json),
+    /// so one that loads a table again reads it alone.
     /// </summary>
     public static class SystemsData
     {
@@ -17,7 +17,7 @@ namespace Tests
             BiHuaApp.InitData();
             tgdzApp.InitData();
             ZennoTecApp.InitData();
-            if (JiaZiApp.GetList("").Columns.Count == 0) JiaZiApp.InitData();
+            JiaZiApp.InitData();
             Table81App.InitData();
             NameListApp.InitData();
             PianPanApp.InitData();
@@ -65,6 +65,29 @@ namespace Tests
             DataTable dt = Table81App.GetList("num='24'");
             Assert.Equal(1, dt.Rows.Count);
             Assert.Equal(ShowTable81App.GetList("数理序号='24'").Rows[0]["吉否"], dt.Rows[0]["jx"]);
+            DataRow sixteen = ShowTable81App.GetList("数理序号='16'").Rows[0];
+            Assert.NotEqual(sixteen["健康"], sixteen["含意"]);
+        }
+
+        [Fact]
+        public void TablesLoadAgainWithTheSameRows()
+        {
+            JiaZiApp.InitData();
+            Table81App.InitData();
+            PoemZhiYuanBll.InitData();
+            QuMingBiHuaApp.InitData();
+            int rows = QuMingBiHuaApp.GetList("").Rows.Count;
+            QuMingBiHuaApp.InitData();
+            Assert.Equal(60, JiaZiApp.GetList("").Rows.Count);
+            Assert.Equal(81, ShowTable81App.GetList("").Rows.Count);
+            Assert.Equal(36, PoemZhiYuanBll.TanShiSanBaiShou.Rows.Count);
+            Assert.Equal(rows, QuMingBiHuaApp.GetList("").Rows.Count);
+        }
+
+        [Fact]
+        public void MaxIdOfNoRowsIsOne()
+        {
+            Assert.Equal(1, DbHelperOledb.GetMaxID("Systems", "ID", "BiHua", "1=0"));
         }
 
         [Fact]

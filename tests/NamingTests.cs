@@ -52,11 +52,33 @@ namespace Tests
         }
 
         [Fact]
+        public void ReFilterTakesAnyOfTheTickedElements()
+        {
+            DataTable dt = new DataTable();
+            dt.Columns.Add("DtWuXing");
+            dt.Rows.Add("木金水");
+            dt.Rows.Add("木火木");
+            dt.Rows.Add("木土火");
+            using (FrmMelneLorsQuer frm = new FrmMelneLorsQuer())
+            {
+                frm.XingWuXing = "木";
+                Field<CheckBox>(frm, "chk_TwoWuXing").Checked = true;
+                Field<CheckBox>(frm, "chk_TwoJin").Checked = true;
+                Field<CheckBox>(frm, "chk_TwoHuo").Checked = true;
+                Field<CheckBox>(frm, "chk_ThreeWuXing").Checked = true;
+                Field<CheckBox>(frm, "chk_ThreeShui").Checked = true;
+                Field<CheckBox>(frm, "chk_ThreeMu").Checked = true;
+                Call(frm, "btn_QueDing_Click", null, null);
+                Assert.Equal(2, dt.Select(frm.selectWhere).Length);
+            }
+        }
+
+        [Fact]
         public void ShortlistOpensBeforeAnythingWasAdded()
         {
             using (FrmBeiXuan frm = new FrmBeiXuan(null))
             {
-                // The list is read on a worker thread in the constructor; run the same read here.
+                // The window reads the list on a worker thread when it loads; run the same read here.
                 Call(frm, "ReloadSelectDataTable");
                 Assert.Equal(0, Field<ListView>(frm, "listVeiws").Items.Count);
             }

@@ -1,7 +1,11 @@
+using System;
 using System.Data;
 using System.IO;
+using System.Runtime.Serialization;
+using System.Threading;
 using System.Windows.Forms;
 using Bll;
+using DevComponents.DotNetBar;
 using MelneLor;
 using MelneLor.ControlList;
 using MelneLor.Tools;
@@ -10,11 +14,42 @@ using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using OleDbDAL;
 using Xunit;
+using Timer = System.Windows.Forms.Timer;
 
 namespace Tests
 {
     public class PoemTests
     {
+        // A main window with only its status bar, for the screens that write to it.
+        private static FrmMain MainWithStatus()
+        {
+            FrmMain frmMain = (FrmMain)FormatterServices.GetUninitializedObject(typeof(FrmMain));
+            GC.SuppressFinalize(frmMain);
+            frmMain.labelStatus = new LabelItem();
+            return frmMain;
+        }
+
+        // Runs a click and returns the caption of the message box it shows (null if none),
+        // closing the box.
+        private static string Prompt(Action click)
+        {
+            string prompt = null;
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += delegate
+                {
+                    if (Application.OpenForms.Count > 0)
+                    {
+                        prompt = Application.OpenForms[0].Text;
+                        Application.OpenForms[0].Close();
+                    }
+                };
+                timer.Start();
+                click();
+            }
+            return prompt;
+        }
+
         [Fact]
         public void ExportWritesHeadersThenRowsByScore()
         {
@@ -81,6 +116,74 @@ namespace Tests
             Assert.Contains("天格: 26 (土)  凶", text);
             Assert.Contains("人格: 20 (水)", text);
             Assert.Contains("地格: 10 (水)  凶", text);
+            // One character each: 外格 is the two implicit 1s.
+            Assert.Contains("外格: 2 (木)", NameAnalysis.FengXi("王", "风"));
+        }
+
+        [Fact]
+        public void PoemBuildEndsWhenEveryNameIsTaken()
+        {
+            SystemsData.Load();
+            DataTable poems = PoemZhiYuanBll.TanShiSanBaiShou;
+            DataTable one = poems.Clone();
+            one.Rows.Add(1, "五言绝句", "明", "", "明明", "");
+            DataTable dt = new DataTable();
+            dt.Columns.Add("DtNames");
+            dt.Rows.Add("李明");
+            PoemBll bll = new PoemBll(new BabyInfoEnt { Xing = "李" }, new BuildNameConfigEnt { NameGeShu = 2 }, new ListView(), ref dt);
+            bll.isBuildTanShi = true;
+            Thread build = new Thread(bll.BeginBuild) { IsBackground = true };
+            PoemZhiYuanBll.TanShiSanBaiShou = one;
+            try
+            {
+                build.Start();
+                Assert.True(build.Join(10000));
+            }
+            finally { PoemZhiYuanBll.TanShiSanBaiShou = poems; }
+        }
+
+        [Fact]
+        public void PoemBuildSaysItRunsAndStopsWithItsWindow()
+        {
+            SystemsData.Load();
+            FrmMain frmMain = MainWithStatus();
+            using (FrmShiChiDoNames frm = new FrmShiChiDoNames(frmMain))
+            {
+                IntPtr handle = frm.Handle;
+                frm.Controls.Find("txt_Xing", true)[0].Text = "李";
+                NamingTests.Call(frm, "btn_Build_Click", null, null);
+                // The build waits for this thread to take its first name, which it never does.
+                Assert.DoesNotContain("停止生成", frmMain.labelStatus.Text);
+                NamingTests.Call(frm, "FrmShiChiDoNames_FormClosing", null, null);
+                Assert.True(frm.buildThread.Join(10000));
+            }
+        }
+
+        [Fact]
+        public void BirthDateThatIsNoDateGetsAPrompt()
+        {
+            SystemsData.Load();
+            using (FrmBaZhiChaXun frm = new FrmBaZhiChaXun(null))
+            {
+                frm.Controls.Find("drp_Year", true)[0].Text = "abc";
+                Assert.Equal("提示", Prompt(() => NamingTests.Call(frm, "ben_SeeVeiw_Click", null, null)));
+                Assert.Equal("", frm.Controls.Find("txt_DuiBiYi", true)[0].Text);
+            }
+            using (FrmShiChiDoNames frm = new FrmShiChiDoNames(MainWithStatus()))
+            {
+                frm.Controls.Find("txt_Xing", true)[0].Text = "李";
+                frm.Controls.Find("drp_Month", true)[0].Text = "2";
+                frm.Controls.Find("drp_Days", true)[0].Text = "30";
+                Assert.Equal("提醒", Prompt(() => NamingTests.Call(frm, "btn_Build_Click", null, null)));
+                Assert.Null(frm.buildThread);
+            }
+            using (FrmMelneLors frm = new FrmMelneLors(MainWithStatus()))
+            {
+                frm.Controls.Find("txt_Xing", true)[0].Text = "李";
+                frm.Controls.Find("drp_Hour", true)[0].Text = "十二";
+                Assert.Equal("提醒", Prompt(() => NamingTests.Call(frm, "btn_Build_Click", null, null)));
+                Assert.Null(frm.buildThread);
+            }
         }
 
         [Fact]
@@ -101,24 +204,11 @@ namespace Tests
         public void NameEvaluationPromptsForALatinLetter()
         {
             using (FrmNamePingChe frm = new FrmNamePingChe(null))
-            using (Timer timer = new Timer { Interval = 100 })
             {
                 frm.Controls.Find("txt_Xing", true)[0].Text = "李";
                 frm.Controls.Find("txt_Ming", true)[0].Text = "ab";
-                string prompt = null;
-                // Closes the message box the click shows (the only form shown).
-                timer.Tick += delegate
-                {
-                    if (Application.OpenForms.Count > 0)
-                    {
-                        prompt = Application.OpenForms[0].Text;
-                        Application.OpenForms[0].Close();
-                    }
-                };
-                timer.Start();
-                NamingTests.Call(frm, "btn_PingChe_Click", null, null);
+                Assert.Equal("提示", Prompt(() => NamingTests.Call(frm, "btn_PingChe_Click", null, null)));
                 Assert.Equal("", frm.Controls["txt_FengXi"].Text);
-                Assert.Equal("提示", prompt);
             }
         }
     }

@@ -66,9 +66,7 @@ namespace Bll
         public int TimeOut
         {
             get { return timeOut; }
-            // The setter multiplies by 100 and the getter returns the stored value, so assigning
-            // 50 reads back as 5000 ms.
-            set { timeOut = value * 100 ; }
+            set { timeOut = value; }
         }
 
         public Encoding Encode
@@ -95,8 +93,7 @@ namespace Bll
 
             try
             {
-                // Address takes priority over uri. Both keep their last values, so after
-                // GetHtml(string) a later GetHtml(Uri) still uses the old address.
+                // Address takes priority over uri; GetHtml(Uri) clears the address.
                 if (address != "")
                 {
                     Myrq = (HttpWebRequest)WebRequest.Create(address);
@@ -158,6 +155,10 @@ namespace Bll
             catch (Exception)
             {
             }
+            finally
+            {
+                if (myrp != null) myrp.Close();
+            }
 
             return strBui;
         }
@@ -170,6 +171,7 @@ namespace Bll
 
         public StringBuilder GetHtml(Uri Url)
         {
+            address = "";
             uri = Url;
             return GetHtml();
         }

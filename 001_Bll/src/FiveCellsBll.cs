@@ -73,11 +73,13 @@ namespace Bll
             for (int i = 0; i < x.Length; i++)
                 fc.AllCells += FiveCellsBll.GetBiHua(ChineseZhuanHuan.Traditionalized(x[i].ToString()));
             // The total grid is every character's strokes with no extra 1s, so the outer grid
-            // below restores a 1 when either part has one character.
+            // below restores a 1 for each part that has one character.
             for (int i = 0; i < g.Length; i++)
                 fc.AllCells += FiveCellsBll.GetBiHua(ChineseZhuanHuan.Traditionalized(g[i].ToString()));
             //计算外格
-            if (x.Length == 1 || g.Length == 1)
+            if (x.Length == 1 && g.Length == 1)
+                fc.OutSideCells = 2;
+            else if (x.Length == 1 || g.Length == 1)
                 fc.OutSideCells = fc.AllCells - fc.ManCells + 1;
             else
                 fc.OutSideCells = fc.AllCells - fc.ManCells;

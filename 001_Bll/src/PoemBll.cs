@@ -66,6 +66,11 @@ namespace Bll
         /// </summary>
         public bool isBuildSongChi = false;
         /// <summary>
+        /// One generator for every draw of the build: generators made in quick succession share
+        /// their time seed and repeat the same draws.
+        /// </summary>
+        private Random ran = new Random();
+        /// <summary>
         /// 初始化类
         /// </summary>
         /// <param name="babyInfo">宝宝信息</param>
@@ -110,17 +115,13 @@ namespace Bll
                         int cout = al.Count;
                         for (int i = 0; i < cout; i++)
                         {
-                            // A new Random is created for every attempt; time-seeded instances
-                            // made in quick succession can repeat the same sequence, so attempts
-                            // within a poem often draw the same characters.
-                            Random ran = new Random();
                             int y = 0;
                             int y2 = 1;
                             string names = "";
-                            // Redraws until the full name is not already in BuildDt. If the pool
-                            // is empty, ran.Next(0) returns 0 and al[0] throws, which the outer
-                            // catch swallows, ending the whole build. If every combination is
-                            // already taken, this loop never exits.
+                            int tries = 0;
+                            // Redraws until the full name is not already in BuildDt, at most 100
+                            // times: when every combination is already taken, the attempt adds
+                            // nothing.
                             do
                             {
                                 // NameGeShu counts the surname, so 2 means a one-character given
@@ -138,7 +139,8 @@ namespace Bll
                                     names = al[y].ToString() + al[y2].ToString();
                                 }
                             }
-                            while (!IsCheckName(names));
+                            while (!IsCheckName(names) && ++tries < 100);
+                            if (tries == 100) continue;
                             // A second filter against the shared name check; names it rejects are
                             // not counted in AllCount at all.
                             if (PublicNameCheck.CheckNameChongYing(_babyInfo.Xing + names))
@@ -184,10 +186,10 @@ namespace Bll
                         int cout = al.Count;
                         for (int i = 0; i < cout; i++)
                         {
-                            Random ran = new Random();
                             int y = 0;
                             int y2 = 1;
                             string names = "";
+                            int tries = 0;
                             do
                             {
                                 if (_buildNameInfo.NameGeShu == 2)
@@ -202,7 +204,8 @@ namespace Bll
                                     names = al[y].ToString() + al[y2].ToString();
                                 }
                             }
-                            while (!IsCheckName(names));
+                            while (!IsCheckName(names) && ++tries < 100);
+                            if (tries == 100) continue;
                             if (PublicNameCheck.CheckNameChongYing(_babyInfo.Xing + names))
                             {
                                 int num = this.GetNameNumber(_babyInfo.Xing, names);

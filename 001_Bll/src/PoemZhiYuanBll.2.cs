@@ -11,7 +11,7 @@ namespace Bll
         /// </summary>
         private static void InitSongChi()
         {
-            SongChiShuJu.Clear();
+            SongChiShuJu.Reset();
             SongChiShuJu.Columns.Add("Id", Type.GetType("System.Int32"));
             SongChiShuJu.Columns.Add("LeiXing");
             SongChiShuJu.Columns.Add("ShiGeMingCheng");

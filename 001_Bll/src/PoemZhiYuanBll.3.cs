@@ -18,12 +18,11 @@ namespace Bll
         /// </summary>
         public static DataTable ChangYongHangZi = new DataTable();
         /// <summary>
-        /// Clear removes rows but keeps the columns, so a second call would try to add Id, Nums and
-        /// HanZhi again and DataTable would throw a duplicate column error. Call this only once.
+        /// Reset removes the rows and the columns, so a second call adds Id, Nums and HanZhi afresh.
         /// </summary>
         private static void InitChangYongHangZi()
         {
-            ChangYongHangZi.Clear();
+            ChangYongHangZi.Reset();
             // Id is typed Int32, so the string "1" assigned below is converted to the number 1.
             // Nums and HanZhi are left untyped and so stay strings.
             ChangYongHangZi.Columns.Add("Id", Type.GetType("System.Int32"));

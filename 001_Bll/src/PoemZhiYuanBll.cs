@@ -22,7 +22,7 @@ namespace Bll
         /// </summary>
         private static void InitPoemTanShi()
         {
-            TanShiSanBaiShou.Clear();
+            TanShiSanBaiShou.Reset();
             TanShiSanBaiShou.Columns.Add("Id", Type.GetType("System.Int32"));
             TanShiSanBaiShou.Columns.Add("LeiXing");
             TanShiSanBaiShou.Columns.Add("ShiGeMingCheng");

@@ -305,12 +305,11 @@ namespace MelneLor
 			Process process = new Process();
 			// The help file sits in the folder of the executing assembly; hh.exe (HTML Help) opens it.
 			process.StartInfo.FileName = "hh.exe";
-			process.StartInfo.Arguments = Directory.GetParent(Assembly.GetExecutingAssembly().Location) + "//QiMingBanZhu.chm";
+			// Quoted, so a folder with spaces stays one argument.
+			process.StartInfo.Arguments = "\"" + Directory.GetParent(Assembly.GetExecutingAssembly().Location) + "//QiMingBanZhu.chm\"";
 			process.Start();
-			if (process.HasExited)
-			{
-				process.Kill();
-			}
+			// The viewer goes on by itself; only this handle to it is released.
+			process.Close();
 		}
 
 		private void rib_QiMingZhiShi_ItemClick(object sender, EventArgs e)

@@ -39,6 +39,7 @@ namespace OleDbDAL
                             }
                         }
                     }
+                    file.Close();
                     return "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Directory.GetParent(Assembly.GetExecutingAssembly().Location) + "\\" + dbAddress[dbname.ToLower()].ToString();
                 }
                 else
@@ -70,7 +71,8 @@ namespace OleDbDAL
                 strtemp="select max(" + FieldName + ") from " + TableName;
             }
             DataTable dt = DbHelperOledb.Query(dbname, strtemp);
-            if (dt == null)
+            // max() of no rows is NULL
+            if (dt == null || dt.Rows[0][0] == DBNull.Value)
             {
                 return 1;
             }

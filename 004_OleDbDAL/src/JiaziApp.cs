@@ -13,7 +13,7 @@ namespace OleDbDAL
         
         #region   六十甲子
         public static void InitData() {
-            dt.Clear();
+            dt.Reset();
             dt.Columns.Add("id", Type.GetType("System.Int32"));
             dt.Columns.Add("jiazi");
             dt.Columns.Add("layin");

@@ -36,7 +36,8 @@ namespace OleDbDAL
        /// </summary>
        public static void InitData()
        {
-           dt.Clear();
+           // Reset drops the columns with the rows, so a second call builds the table afresh.
+           dt.Reset();
            // Only id gets a type. When a string such as "1" is assigned, DataTable converts it to
            // Int32. So a filter such as "id = 5" compares numbers.
            dt.Columns.Add("id", System.Type.GetType("System.Int32"));

@@ -23,11 +23,9 @@ namespace OleDbDAL
         /// </summary>
         public static void InitData() {
 
-            // Clear removes only the rows and leaves the eight columns in place. The Columns.Add
-            // calls below would then meet names that already exist, and DataColumnCollection.Add
-            // throws DuplicateNameException for those. InitData is therefore run once per process,
-            // before any GetList call that depends on its data.
-            dt.Clear();
+            // Reset removes the rows and the eight columns, so the Columns.Add calls below start
+            // from an empty schema and a second call rebuilds the same table.
+            dt.Reset();
 
             // Add(string) creates columns of type string, so every cell in this table holds text,
             // including the sequence number. Sorting on 数理序号 is therefore textual. In an ascending
@@ -182,7 +180,7 @@ namespace OleDbDAL
             dr9["吉否"] = "凶";
             dr9["一字描述"] = "（零暗）：万事终局充满损耗数";
             dr9["基业"] = "天福、文昌、散财、官禄、破危、夭寿";
-            dr9["家庭"] = "家内冷眼旁观者多，伤妻害子破重圆，百忍尚可得和平。百忍尚可得和平";
+            dr9["家庭"] = "家内冷眼旁观者多，伤妻害子破重圆，百忍尚可得和平。";
             dr9["健康"] = "杀伤、刑罚、病弱、灾危、女易风流、心性变态。";
             dr9["含意"] = "日没黄昏,四顾茫茫,神哭鬼号之象。其凶恶甚于九数，为事物吉终之运。有如黑暗的境地，空虚无物。主运有此数者，多非业短命。行事乏气力，常陷于不如意，障碍重重终失败,遂致破家亡产，贫困逆难迭至。无眷属之缘，自幼失亲，病弱遭难，或惹官非等。非业非运,一生多病不安,常遇不测之灾祸。“三才”配置不善者，大都中年前后编入黄泉之籍。然万人中亦有一二例外者可绝处逢生。";
             dr9["性别"] = "";
@@ -194,8 +192,8 @@ namespace OleDbDAL
 
             dr10["吉否"] = "吉";
             dr10["一字描述"] = "（旱苗逢雨）：挽回家运的春成育数";
-            dr10["基业"] = "财星、天佑、暗禄、文昌、技艺、田宅。家庭：养蜂结蜜，事事和顺，处处温和。";
-            dr10["家庭"] = "家庭圆满和睦，安宁自在。";
+            dr10["基业"] = "财星、天佑、暗禄、文昌、技艺、田宅。";
+            dr10["家庭"] = "养蜂结蜜，事事和顺，处处温和。家庭圆满和睦，安宁自在。";
             dr10["健康"] = "河川永在，可望健康长寿。";
             dr10["含意"] = "旱天降雨之象。阴阳复新,享天赋之幸福。万事顺利发展,稳健着实。有得富贵繁荣，再兴家业的暗示。为能挽回家运平静和顺的最大吉数。";
             dr10["性别"] = "";
@@ -262,7 +260,7 @@ namespace OleDbDAL
             dr15["基业"] = "天官、贵命、豪杰、进田、学士、豪侠、基产。";
             dr15["家庭"] = "春日花开，可望家庭圆满。男子有贤妻，女子不宜早婚。";
             dr15["健康"] = "花草逢春，易溺于色情，戒慎者可望健康长寿。";
-            dr15["含意"] = "花草逢春，易溺于色情，戒慎者可望健康长寿。";
+            dr15["含意"] = "安富尊荣，财官双美之象。得贵人相助，众望所归，能成就大业，名利双收。为兴家兴业的大吉数。";
             dr15["性别"] = "";
             dt.Rows.Add(dr15);
 
@@ -897,7 +895,7 @@ namespace OleDbDAL
             dr64["数理序号"] = "65";
 
             dr64["吉否"] = "吉";
-            dr64["一字描述"] = "（巨流归海）：富贵长寿的光明正大数。（巨流归海）：富贵长寿的光明正大数。";
+            dr64["一字描述"] = "（巨流归海）：富贵长寿的光明正大数。";
             dr64["基业"] = "臣君、将星、官禄、文昌、技艺、财库、田宅、时禄。";
             dr64["家庭"] = "祖业有根基，子孙昌盛，“三才”不善者不遇。";
             dr64["健康"] = "安康自在，多施恩德则能延年益寿。";

@@ -58,12 +58,13 @@ namespace MelneLor.ControlList
 
         private void ben_SeeVeiw_Click(object sender, EventArgs e)
         {
+            DateTime birth;
             txt_DuiBiYi.Text = "";
             // BeginShow writes its reading into the text box passed here, so this must happen
             // before BeginShow; the box is cleared first so a blocked query leaves it empty.
             baZhi.txt_BaZhi = txt_DuiBiYi;
             // Fields are checked in year, month, day, hour order, and only the first empty one is
-            // reported.
+            // reported; then they must make a date (not 2 月 30 日, not letters).
             if (drp_Year.Text == "")
             {
                 MessageBox.Show("请选择出生年份","提示",MessageBoxButtons.OK,MessageBoxIcon.Asterisk);
@@ -81,10 +82,13 @@ namespace MelneLor.ControlList
             {
                 MessageBox.Show("请选择出生时间", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
+            else if (!DateTime.TryParse(drp_Year.Text + "-" + drp_Month.Text + "-" + drp_Days.Text + " " + drp_Hour.Text + ":01", out birth))
+            {
+                MessageBox.Show("请选择正确的出生日期", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            }
             else
             {
-                baZhi.BeginShow(int.Parse(drp_Year.Text),int.Parse(drp_Month.Text),int.Parse(drp_Days.Text),
-                    int.Parse(drp_Hour.Text));
+                baZhi.BeginShow(birth.Year, birth.Month, birth.Day, birth.Hour);
             }
         }
 

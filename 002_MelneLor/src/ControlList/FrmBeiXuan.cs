@@ -19,11 +19,16 @@ namespace MelneLor.ControlList {
         /// </summary>
         public ArrayList ListVeiwCache = new ArrayList();
         public int ListVeiwCacheNum = 30;
+        /// <summary>
+        /// The thread that is filling the list, stopped when the window closes.
+        /// </summary>
+        private Thread reloadList = null;
         public FrmBeiXuan(FrmMain _frmMain) {
             InitializeComponent();
             frmMain = _frmMain;
 
-            LoadZiXuan();
+            // Once the window exists, so that the loading thread can hand its rows to it.
+            Load += delegate { LoadZiXuan(); };
         }
 
         private void LoadZiXuan() {
@@ -32,11 +37,13 @@ namespace MelneLor.ControlList {
         }
 
         /// <summary>
-        /// Loading runs on a background thread, so the constructor returns before the rows appear.
-        /// Because IsBackground is true, the thread will not keep the process alive after exit.
+        /// Loading runs on a background thread, so the window shows before the rows appear; a load
+        /// still running is stopped first. Because IsBackground is true, the thread will not keep
+        /// the process alive after exit.
         /// </summary>
         public void ReloadThread() {
-            Thread reloadList = new Thread(new ThreadStart(ReloadSelectDataTable));
+            if (reloadList != null) reloadList.Abort();
+            reloadList = new Thread(new ThreadStart(ReloadSelectDataTable));
 
             reloadList.Name = "reloadListVeiw";
             reloadList.IsBackground = true;
@@ -53,9 +60,10 @@ namespace MelneLor.ControlList {
             if (dataSet == null) return;
             DataTable dataTable = dataSet.Tables[0];
 
-            // An empty table leaves the current list untouched instead of clearing it.
+            // An empty table leaves the current list untouched instead of clearing it. The list
+            // itself is changed on the window's thread; a stopped load's buffer goes with it.
             if (dataTable.Rows.Count > 0) {
-                listVeiws.Items.Clear();
+                Invoke(new MethodInvoker(delegate { listVeiws.Items.Clear(); ListVeiwCache.Clear(); }));
 
                 foreach (DataRow dataRow in dataTable.Rows) {
 
@@ -68,14 +76,14 @@ namespace MelneLor.ControlList {
                     listItem.SubItems.Add(dataRow["DtWuXing"].ToString());
                     listItem.SubItems.Add(dataRow["DtBuShou"].ToString());
 
-                    AddListVeiw(listItem);
+                    Invoke(new MethodInvoker(delegate { AddListVeiw(listItem); }));
 
                     // The pause paces the rows. For example, 100 rows take at least 5 seconds to
                     // load.
                     Thread.Sleep(50);
                 }
                 // Flushes the last partial batch, which is always smaller than ListVeiwCacheNum.
-                ClearListVeiwCache();
+                Invoke(new MethodInvoker(ClearListVeiwCache));
             }
         }
 
@@ -198,7 +206,9 @@ namespace MelneLor.ControlList {
         }
 
         private void FrmBeiXuan_FormClosing(object sender, FormClosingEventArgs e) {
-            // Tells the main form this window is gone so it can open a new one.
+            // Stops a load still running and tells the main form this window is gone so it can
+            // open a new one.
+            if (reloadList != null) reloadList.Abort();
             frmMain.frmZiXuanIsShow = false;
         }
 

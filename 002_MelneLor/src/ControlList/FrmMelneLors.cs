@@ -278,6 +278,7 @@ namespace MelneLor.ControlList
                 if (buildThread != null && buildThread.IsAlive)
                 {
                     buildThread.Abort();
+                    buildThread.Join();
                     btn_Build.Enabled = true;
                     btn_Stop.Enabled = false;
                     btn_ShaiXuan.Enabled = true;
@@ -405,13 +406,20 @@ namespace MelneLor.ControlList
                 txt_Xing.Select();
                 return null;
             }
+            // As in FrmShiChiDoNames: the fields must make a date.
+            DateTime birth;
+            if (!DateTime.TryParse(drp_Year.Text + "-" + drp_Month.Text + "-" + drp_Days.Text + " " + drp_Hour.Text + ":01", out birth))
+            {
+                MessageBox.Show("请选择正确的出生日期!", "提醒", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return null;
+            }
             BabyInfoEnt er = new BabyInfoEnt();
             er.Xing = txt_Xing.Text.Trim();
             er.Sex = drp_Sex.Text;
-            er.Year = int.Parse(drp_Year.Text);
-            er.Month = int.Parse(drp_Month.Text);
-            er.Day = int.Parse(drp_Days.Text);
-            er.Hour = int.Parse(drp_Hour.Text);
+            er.Year = birth.Year;
+            er.Month = birth.Month;
+            er.Day = birth.Day;
+            er.Hour = birth.Hour;
             return er;
         }
 

@@ -78,58 +78,68 @@ namespace MelneLor.ControlList
             // checked. With it off, they add nothing even if ticked.
             if (chk_TwoWuXing.Checked == true)
             {
+                string wuXing = "";
                 if (chk_TwoJin.Checked == true)
                 {
                     // The second character's element is matched as a prefix that comes right after
                     // the caller's XingWuXing. For example, with XingWuXing "木" and 金 checked,
-                    // this adds " and DtWuXing like '木金%'". If XingWuXing is empty, the pattern
-                    // becomes '金%'. Each checked element adds its own clause joined with and, so
-                    // every extra box narrows the result further.
-                    selectWhere += " and DtWuXing like '" + XingWuXing + "金%'";
+                    // this adds " or DtWuXing like '木金%'". If XingWuXing is empty, the pattern
+                    // becomes '金%'. The checked elements are joined with or, so every extra box
+                    // lets one more element through.
+                    wuXing += " or DtWuXing like '" + XingWuXing + "金%'";
                 }
                 if (chk_TwoMu.Checked == true)
                 {
-                    selectWhere += " and DtWuXing like '" + XingWuXing + "木%'";
+                    wuXing += " or DtWuXing like '" + XingWuXing + "木%'";
                 }
                 if (chk_TwoShui.Checked == true)
                 {
-                    selectWhere += " and DtWuXing like '" + XingWuXing + "水%'";
+                    wuXing += " or DtWuXing like '" + XingWuXing + "水%'";
                 }
                 if (chk_TwoHuo.Checked == true)
                 {
-                    selectWhere += " and DtWuXing like '" + XingWuXing + "火%'";
+                    wuXing += " or DtWuXing like '" + XingWuXing + "火%'";
                 }
                 if (chk_TwoTu.Checked == true)
                 {
-                    selectWhere += " and DtWuXing like '" + XingWuXing + "土%'";
+                    wuXing += " or DtWuXing like '" + XingWuXing + "土%'";
+                }
+                if (wuXing != "")
+                {
+                    selectWhere += " and (1=0" + wuXing + ")";
                 }
             }
             // The third-character checkboxes work only while chk_ThreeWuXing is checked. Element
             // boxes ticked while it is off are ignored.
             if (chk_ThreeWuXing.Checked == true)
             {
+                string wuXing = "";
                 if (chk_ThreeJin.Checked == true)
                 {
                     // The third character's element is matched as a suffix, '%金', so only the last
                     // character of DtWuXing is tested. The surname prefix is not involved. As with
-                    // the second character, checked elements are joined with and.
-                    selectWhere += " and DtWuXing like '%金'";
+                    // the second character, checked elements are joined with or.
+                    wuXing += " or DtWuXing like '%金'";
                 }
                 if (chk_ThreeMu.Checked == true)
                 {
-                    selectWhere += " and DtWuXing like '%木'";
+                    wuXing += " or DtWuXing like '%木'";
                 }
                 if (chk_ThreeShui.Checked == true)
                 {
-                    selectWhere += " and DtWuXing like '%水'";
+                    wuXing += " or DtWuXing like '%水'";
                 }
                 if (chk_ThreeHuo.Checked == true)
                 {
-                    selectWhere += " and DtWuXing like '%火'";
+                    wuXing += " or DtWuXing like '%火'";
                 }
                 if (chk_ThreeTu.Checked == true)
                 {
-                    selectWhere += " and DtWuXing like '%土'";
+                    wuXing += " or DtWuXing like '%土'";
+                }
+                if (wuXing != "")
+                {
+                    selectWhere += " and (1=0" + wuXing + ")";
                 }
             }
             // This box governs the second character's stroke range. It is paired with

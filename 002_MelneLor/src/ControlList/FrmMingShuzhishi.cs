@@ -76,8 +76,8 @@ namespace MelneLor.ControlList
                                                                 Assembly.GetExecutingAssembly().Location)
                                                                 + "//XSQy.chm";
                         process.Start();
-                        if (process.HasExited)
-                            process.Kill();
+                        // The viewer goes on by itself; only this handle to it is released.
+                        process.Close();
                     }
                 }
                 else
@@ -102,9 +102,9 @@ namespace MelneLor.ControlList
         {
             try
             {
-                System.Diagnostics.Process.Start("IEXPLORE.EXE", Directory.GetParent(
+                System.Diagnostics.Process.Start("IEXPLORE.EXE", "\"" + Directory.GetParent(
                                                              Assembly.GetExecutingAssembly().Location) +
-                                                             "\\bjx.htm");
+                                                             "\\bjx.htm\"");
             }
             catch (System.Exception)
             {
@@ -120,9 +120,9 @@ namespace MelneLor.ControlList
         {
             try
             {
-                System.Diagnostics.Process.Start("IEXPLORE.EXE", Directory.GetParent(
+                System.Diagnostics.Process.Start("IEXPLORE.EXE", "\"" + Directory.GetParent(
                                                              Assembly.GetExecutingAssembly().Location) +
-                                                             "\\szj.htm");
+                                                             "\\szj.htm\"");
             }
             catch (System.Exception)
             {
@@ -138,9 +138,9 @@ namespace MelneLor.ControlList
         {
             try
             {
-                System.Diagnostics.Process.Start("IEXPLORE.EXE", Directory.GetParent(
+                System.Diagnostics.Process.Start("IEXPLORE.EXE", "\"" + Directory.GetParent(
                                                              Assembly.GetExecutingAssembly().Location) +
-                                                             "\\sslj.htm");
+                                                             "\\sslj.htm\"");
             }
             catch (System.Exception)
             {
@@ -156,9 +156,9 @@ namespace MelneLor.ControlList
         {
             try
             {
-                System.Diagnostics.Process.Start("IEXPLORE.EXE", Directory.GetParent(
+                System.Diagnostics.Process.Start("IEXPLORE.EXE", "\"" + Directory.GetParent(
                                                              Assembly.GetExecutingAssembly().Location) +
-                                                             "\\rydcyhz.htm");
+                                                             "\\rydcyhz.htm\"");
             }
             catch (System.Exception)
             {
@@ -174,9 +174,9 @@ namespace MelneLor.ControlList
         {
             try
             {
-                System.Diagnostics.Process.Start("IEXPLORE.EXE", Directory.GetParent(
+                System.Diagnostics.Process.Start("IEXPLORE.EXE", "\"" + Directory.GetParent(
                                                              Assembly.GetExecutingAssembly().Location) +
-                                                             "\\dyzb.htm");
+                                                             "\\dyzb.htm\"");
             }
             catch (System.Exception)
             {
@@ -192,9 +192,9 @@ namespace MelneLor.ControlList
         {
             try
             {
-                System.Diagnostics.Process.Start("IEXPLORE.EXE", Directory.GetParent(
+                System.Diagnostics.Process.Start("IEXPLORE.EXE", "\"" + Directory.GetParent(
                                                              Assembly.GetExecutingAssembly().Location) +
-                                                             "\\gdwhcshb.htm");
+                                                             "\\gdwhcshb.htm\"");
             }
             catch (System.Exception)
             {
@@ -210,9 +210,9 @@ namespace MelneLor.ControlList
         {
             try
             {
-                System.Diagnostics.Process.Start("IEXPLORE.EXE", Directory.GetParent(
+                System.Diagnostics.Process.Start("IEXPLORE.EXE", "\"" + Directory.GetParent(
                                                              Assembly.GetExecutingAssembly().Location) +
-                                                             "\\zglscddzb.htm");
+                                                             "\\zglscddzb.htm\"");
             }
             catch (System.Exception)
             {
@@ -229,9 +229,9 @@ namespace MelneLor.ControlList
         {
             try
             {
-                System.Diagnostics.Process.Start("IEXPLORE.EXE", Directory.GetParent(
+                System.Diagnostics.Process.Start("IEXPLORE.EXE", "\"" + Directory.GetParent(
                                                              Assembly.GetExecutingAssembly().Location) +
-                                                             "\\zggdjsf.htm");
+                                                             "\\zggdjsf.htm\"");
             }
             catch (System.Exception)
             {
@@ -248,9 +248,9 @@ namespace MelneLor.ControlList
         {
             try
             {
-                System.Diagnostics.Process.Start("IEXPLORE.EXE", Directory.GetParent(
+                System.Diagnostics.Process.Start("IEXPLORE.EXE", "\"" + Directory.GetParent(
                                                              Assembly.GetExecutingAssembly().Location) +
-                                                             "\\ssmzfb.htm");
+                                                             "\\ssmzfb.htm\"");
             }
             catch (System.Exception)
             {
@@ -267,9 +267,9 @@ namespace MelneLor.ControlList
         {
             try
             {
-                System.Diagnostics.Process.Start("IEXPLORE.EXE", Directory.GetParent(
+                System.Diagnostics.Process.Start("IEXPLORE.EXE", "\"" + Directory.GetParent(
                                                              Assembly.GetExecutingAssembly().Location) +
-                                                             "\\essjq.htm");
+                                                             "\\essjq.htm\"");
             }
             catch (System.Exception)
             {

@@ -98,8 +98,8 @@ namespace MelneLor.ControlList
             drp_Month.EndUpdate();
 
             drp_Days.BeginUpdate();
-            // Every month offers days 1 to 31. The date string is built from these values and
-            // passed to DateTime.Parse in btn_Build_Click.
+            // Every month offers days 1 to 31. CheckForm turns away a day the month lacks before
+            // btn_Build_Click passes the date to DateTime.Parse.
             for (int i = 1; i <= 31; i++)
             {
                 drp_Days.Items.Add(i.ToString());
@@ -137,7 +137,6 @@ namespace MelneLor.ControlList
                     btn_Stop.Enabled = true;
                     btn_BuildExcel.Enabled = false;
                     RunThread(baby);
-                    frmMain.labelStatus.Text = "停止生成 共生成 " + BuildDt.Rows.Count + " 个姓名!";
                 }
             }
         }
@@ -171,6 +170,7 @@ namespace MelneLor.ControlList
             }
             buildBll.labelStatus = frmMain.labelStatus;
             buildBll.BeginBuild();
+            frmMain.labelStatus.Text = "停止生成 共生成 " + BuildDt.Rows.Count + " 个姓名!";
             // Registration is checked again after the build so export and source viewing are
             // unlocked only for registered copies.
             bool isRegisterNow = CheckReg.CheckLocalData();
@@ -217,8 +217,9 @@ namespace MelneLor.ControlList
                 if (buildThread != null)
                 {
                     // Aborting leaves BuildDt holding whatever rows were produced so far, and the
-                    // count shown comes from that partial table.
+                    // count shown comes from that partial table once the thread has ended.
                     buildThread.Abort();
+                    buildThread.Join();
                     if (CheckReg.CheckLocalData())
                     {
                         btn_Build.Enabled = true;
@@ -252,6 +253,7 @@ namespace MelneLor.ControlList
             try
             {
                 BabyInfoEnt baby = CheckForm();
+                if (baby == null) return;
                 string _source = "";
                 int num = 0;
                 // Only two slots are needed: the first checked name, and a second one that just
@@ -380,12 +382,18 @@ namespace MelneLor.ControlList
         /// <returns></returns>
         private BabyInfoEnt CheckForm()
         {
-            // Only an empty or whitespace surname is rejected. The date and hour fields are parsed
-            // without a check, so non-numeric text would throw.
+            // An empty or whitespace surname is rejected, and so are date and hour fields that make
+            // no date (letters, or 2 月 30 日).
+            DateTime birth;
             if (txt_Xing.Text.Trim() == "")
             {
                 MessageBox.Show("请输入宝贝姓氏!", "提醒", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 txt_Xing.Select();
+                return null;
+            }
+            else if (!DateTime.TryParse(drp_Year.Text + "-" + drp_Month.Text + "-" + drp_Days.Text + " " + drp_Hour.Text + ":01", out birth))
+            {
+                MessageBox.Show("请选择正确的出生日期!", "提醒", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return null;
             }
             else
@@ -393,10 +401,10 @@ namespace MelneLor.ControlList
                 BabyInfoEnt er = new BabyInfoEnt();
                 er.Xing = txt_Xing.Text;
                 er.Sex = drp_Sex.Text;
-                er.Year = int.Parse(drp_Year.Text);
-                er.Month = int.Parse(drp_Month.Text);
-                er.Day = int.Parse(drp_Days.Text);
-                er.Hour = int.Parse(drp_Hour.Text);
+                er.Year = birth.Year;
+                er.Month = birth.Month;
+                er.Day = birth.Day;
+                er.Hour = birth.Hour;
                 return er;
             }
         }
@@ -504,8 +512,9 @@ namespace MelneLor.ControlList
 
         private void FrmShiChiDoNames_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // This clears the main form's flag so the main form knows this window is no longer
-            // open.
+            // A build still running stops with the window. This clears the main form's flag so
+            // the main form knows this window is no longer open.
+            if (buildThread != null) buildThread.Abort();
             frmMain.frmShiChiIsShow = false;
         }
     }

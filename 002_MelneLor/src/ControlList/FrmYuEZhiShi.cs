@@ -114,10 +114,8 @@ namespace MelneLor.ControlList
                         System.Diagnostics.Process myProcess = new System.Diagnostics.Process();
                         myProcess.StartInfo.FileName = System.IO.Directory.GetParent(System.Reflection.Assembly.GetExecutingAssembly().Location) + "//" + "YEZSTTD.chm";
                         myProcess.Start();
-                        if (myProcess.HasExited)
-                        {
-                            myProcess.Kill();
-                        }
+                        // The viewer goes on by itself; only this handle to it is released.
+                        myProcess.Close();
                     }
                 }
                 else
@@ -171,10 +169,7 @@ namespace MelneLor.ControlList
                         System.Diagnostics.Process myProcess = new System.Diagnostics.Process();
                         myProcess.StartInfo.FileName = System.IO.Directory.GetParent(System.Reflection.Assembly.GetExecutingAssembly().Location) + "//" + "XinShenEZhiShi.chm";
                         myProcess.Start();
-                        if (myProcess.HasExited)
-                        {
-                            myProcess.Kill();
-                        }
+                        myProcess.Close();
                     }
                 }
                 else
@@ -228,10 +223,7 @@ namespace MelneLor.ControlList
                         System.Diagnostics.Process myProcess = new System.Diagnostics.Process();
                         myProcess.StartInfo.FileName = System.IO.Directory.GetParent(System.Reflection.Assembly.GetExecutingAssembly().Location) + "//" + "XinShengEHL.chm";
                         myProcess.Start();
-                        if (myProcess.HasExited)
-                        {
-                            myProcess.Kill();
-                        }
+                        myProcess.Close();
                     }
                 }
                 else
@@ -285,10 +277,7 @@ namespace MelneLor.ControlList
                         System.Diagnostics.Process myProcess = new System.Diagnostics.Process();
                         myProcess.StartInfo.FileName = System.IO.Directory.GetParent(System.Reflection.Assembly.GetExecutingAssembly().Location) + "//" + "YEJYZT.chm";
                         myProcess.Start();
-                        if (myProcess.HasExited)
-                        {
-                            myProcess.Kill();
-                        }
+                        myProcess.Close();
                     }
                 }
                 else
@@ -342,10 +331,7 @@ namespace MelneLor.ControlList
                         System.Diagnostics.Process myProcess = new System.Diagnostics.Process();
                         myProcess.StartInfo.FileName = System.IO.Directory.GetParent(System.Reflection.Assembly.GetExecutingAssembly().Location) + "//" + "JTJYZS.chm";
                         myProcess.Start();
-                        if (myProcess.HasExited)
-                        {
-                            myProcess.Kill();
-                        }
+                        myProcess.Close();
                     }
                 }
                 else
@@ -399,10 +385,7 @@ namespace MelneLor.ControlList
                         System.Diagnostics.Process myProcess = new System.Diagnostics.Process();
                         myProcess.StartInfo.FileName = System.IO.Directory.GetParent(System.Reflection.Assembly.GetExecutingAssembly().Location) + "//" + "BBQNKF.chm";
                         myProcess.Start();
-                        if (myProcess.HasExited)
-                        {
-                            myProcess.Kill();
-                        }
+                        myProcess.Close();
                     }
                 }
                 else
@@ -456,10 +439,7 @@ namespace MelneLor.ControlList
                         System.Diagnostics.Process myProcess = new System.Diagnostics.Process();
                         myProcess.StartInfo.FileName = System.IO.Directory.GetParent(System.Reflection.Assembly.GetExecutingAssembly().Location) + "//" + "BbWjZs.chm";
                         myProcess.Start();
-                        if (myProcess.HasExited)
-                        {
-                            myProcess.Kill();
-                        }
+                        myProcess.Close();
                     }
                 }
                 else
@@ -513,10 +493,7 @@ namespace MelneLor.ControlList
                         System.Diagnostics.Process myProcess = new System.Diagnostics.Process();
                         myProcess.StartInfo.FileName = System.IO.Directory.GetParent(System.Reflection.Assembly.GetExecutingAssembly().Location) + "//" + "MYJL.chm";
                         myProcess.Start();
-                        if (myProcess.HasExited)
-                        {
-                            myProcess.Kill();
-                        }
+                        myProcess.Close();
                     }
                 }
                 else
@@ -570,10 +547,7 @@ namespace MelneLor.ControlList
                         System.Diagnostics.Process myProcess = new System.Diagnostics.Process();
                         myProcess.StartInfo.FileName = System.IO.Directory.GetParent(System.Reflection.Assembly.GetExecutingAssembly().Location) + "//" + "RGWY.chm";
                         myProcess.Start();
-                        if (myProcess.HasExited)
-                        {
-                            myProcess.Kill();
-                        }
+                        myProcess.Close();
                     }
                 }
                 else
@@ -627,10 +601,7 @@ namespace MelneLor.ControlList
                         System.Diagnostics.Process myProcess = new System.Diagnostics.Process();
                         myProcess.StartInfo.FileName = System.IO.Directory.GetParent(System.Reflection.Assembly.GetExecutingAssembly().Location) + "//" + "MLWY.chm";
                         myProcess.Start();
-                        if (myProcess.HasExited)
-                        {
-                            myProcess.Kill();
-                        }
+                        myProcess.Close();
                     }
                 }
                 else

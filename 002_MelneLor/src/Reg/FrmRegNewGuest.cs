@@ -119,7 +119,8 @@ namespace MelneLor.Reg
                 {
                     lbl_Static.Text = "认证码一天之内都有效.";
                     btn_GetRzm.Enabled = false;
-                    th = new Thread(GoThread);//启动一个新线程
+                    string mobile = txt_Mobiles.Text;//在窗体线程读取手机号
+                    th = new Thread(delegate () { GoThread(mobile); });//启动一个新线程
                     th.IsBackground = true;//使其成为后台线程
                     th.Name = "GoThread";
                     th.Start();
@@ -131,11 +132,11 @@ namespace MelneLor.Reg
         /// <summary>
         /// 请求发送认证码
         /// </summary>
-        void GoThread()
+        void GoThread(string mobile)
         {
             DownHtml dh = new DownHtml();
             dh.Method = "Get";
-            StringBuilder sbGetYzm = dh.GetHtml("http://www.reg-service.example/RegInfo/PagGetYzm.aspx?mobile="+txt_Mobiles.Text);
+            StringBuilder sbGetYzm = dh.GetHtml("http://www.reg-service.example/RegInfo/PagGetYzm.aspx?mobile="+mobile);
             if (sbGetYzm.ToString() == "false")
             {
             MessageBox.Show("您今天已获取3次认证码!呵呵休息下，明天在注册吧!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
