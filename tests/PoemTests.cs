@@ -149,6 +149,7 @@ namespace Tests
             FrmMain frmMain = MainWithStatus();
             using (FrmShiChiDoNames frm = new FrmShiChiDoNames(frmMain))
             {
+                // With a window handle, the build hands its names to this thread through Invoke.
                 IntPtr handle = frm.Handle;
                 frm.Controls.Find("txt_Xing", true)[0].Text = "李";
                 NamingTests.Call(frm, "btn_Build_Click", null, null);
