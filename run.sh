@@ -26,6 +26,6 @@ export MONO_IOMAP=all PATH=$ROOT/stubs/bin:$PATH
 if [ "${1:-}" = test ]; then
     $X dotnet test tests/Tests.csproj --no-build
 else
-    cd 002_MelneLor/bin/Debug
+    cd MelneLor/bin/Debug
     $X mono MelneLor.exe
 fi
