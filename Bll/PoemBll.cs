@@ -44,7 +44,7 @@ namespace Bll
         /// <summary>
         /// 三才表
         /// </summary>
-        private DataTable zennotecDt = new DataTable();
+        private DataTable sanCaiDt = new DataTable();
         /// <summary>
         /// 汉字五行表
         /// </summary>
@@ -87,7 +87,7 @@ namespace Bll
             // All four lookup tables are loaded once per instance with an empty filter; every
             // scoring, stroke and element lookup below reads these in-memory copies rather than
             // the database.
-            zennotecDt = OleDbDAL.ZennoTecApp.GetList("");
+            sanCaiDt = OleDbDAL.SanCaiApp.GetList("");
             HangZiWuXingDt = OleDbDAL.HanZiWuXingApp.GetList("");
             table81 = OleDbDAL.Table81App.GetList("");
             biHuaTable = OleDbDAL.BiHuaApp.GetList("");
@@ -318,7 +318,7 @@ namespace Bll
                 {
                     WaiGeJiXiong = Rows[0]["jx"].ToString();
                 }
-                string[] sancais = GetZennoTec(fiveInfo.SkyCells, fiveInfo.ManCells, fiveInfo.LanCells);
+                string[] sancais = GetSanCai(fiveInfo.SkyCells, fiveInfo.ManCells, fiveInfo.LanCells);
                 // The sky and outer grids are weighted down by integer division, so 12 contributes
                 // 1 and 8 or less contributes 0. Each three-talent verdict adds 12/4=3, 8/4=2 or
                 // 0. For example, all grids 大吉 with four 吉 verdicts gives 1+12+12+12+1+3*4 = 50,
@@ -328,10 +328,10 @@ namespace Bll
                           JiXiangZhuanHuan(DiGeJiXiong) +
                           JiXiangZhuanHuan(ZongGeJiXiong) +
                           JiXiangZhuanHuan(WaiGeJiXiong) / 10 +
-                          ZennoTecZhuanHuan(sancais[0]) / 4 +
-                          ZennoTecZhuanHuan(sancais[1]) / 4 +
-                          ZennoTecZhuanHuan(sancais[2]) / 4 +
-                          ZennoTecZhuanHuan(sancais[3]) / 4;
+                          SanCaiZhuanHuan(sancais[0]) / 4 +
+                          SanCaiZhuanHuan(sancais[1]) / 4 +
+                          SanCaiZhuanHuan(sancais[2]) / 4 +
+                          SanCaiZhuanHuan(sancais[3]) / 4;
                 // Total counts above 60 take a flat 5-point penalty before the +50 offset.
                 if (fiveInfo.AllCells > 60)
                 {
@@ -393,7 +393,7 @@ namespace Bll
         /// </summary>
         /// <param name="keys"></param>
         /// <returns></returns>
-        private int ZennoTecZhuanHuan(string keys)
+        private int SanCaiZhuanHuan(string keys)
         {
             if (keys == "吉")
             {
@@ -535,7 +535,7 @@ namespace Bll
         /// <param name="RenGe"></param>
         /// <param name="DiGe"></param>
         /// <returns></returns>
-        public string[] GetZennoTec(int TianGe, int RenGe, int DiGe)
+        public string[] GetSanCai(int TianGe, int RenGe, int DiGe)
         {
             string[] Cais = new string[4];
             string wh = "";
@@ -566,9 +566,9 @@ namespace Bll
             else if (three == 0) wh += "水";
 
 
-            // When no row matches, all four entries stay null, and ZennoTecZhuanHuan scores null as
+            // When no row matches, all four entries stay null, and SanCaiZhuanHuan scores null as
             // 0.
-            DataRow[] Rows = zennotecDt.Select("title='" + wh + "'");
+            DataRow[] Rows = sanCaiDt.Select("title='" + wh + "'");
             if (Rows.Length > 0)
             {
                 string r1 = Rows[0]["jx"].ToString().Trim();

@@ -123,7 +123,7 @@ namespace MelneLor
 
 		private FrmBaYiShuLi frmBaYiShuLi = null;
 
-		private FrmZennoTec frmZennoTec = null;
+		private FrmSanCai frmSanCai = null;
 
 		private FrmYuEZhiShi frmYEZhiShi = null;
 
@@ -149,7 +149,7 @@ namespace MelneLor
 
 		public bool frmBaYiShuLiIsShow = false;
 
-		public bool frmZennoTecIsShow = false;
+		public bool frmSanCaiIsShow = false;
 
 		public bool frmYEZhiShiIsShow = false;
 
@@ -173,7 +173,7 @@ namespace MelneLor
 
 		private ButtonItem btn_BaYiShuLi;
 
-		private ButtonItem btn_ZennoTec;
+		private ButtonItem btn_SanCai;
 
 		private ButtonItem btn_HangZiWuXing;
 
@@ -217,7 +217,7 @@ namespace MelneLor
 			HanZiWuXingApp.InitData();
 			BiHuaApp.InitData();
 			tgdzApp.InitData();
-			ZennoTecApp.InitData();
+			SanCaiApp.InitData();
 			JiaZiApp.InitData();
 			Table81App.InitData();
 			NameListApp.InitData();
@@ -348,17 +348,17 @@ namespace MelneLor
 			}
 		}
 
-		private void btn_ZennoTec_Click(object sender, EventArgs e)
+		private void btn_SanCai_Click(object sender, EventArgs e)
 		{
-			if (!frmZennoTecIsShow)
+			if (!frmSanCaiIsShow)
 			{
-				frmZennoTecIsShow = true;
-				frmZennoTec = new FrmZennoTec(this);
-				frmZennoTec.Text = " 三才查询 ";
-				frmZennoTec.MdiParent = this;
-				frmZennoTec.WindowState = FormWindowState.Maximized;
-				frmZennoTec.Show();
-				frmZennoTec.Update();
+				frmSanCaiIsShow = true;
+				frmSanCai = new FrmSanCai(this);
+				frmSanCai.Text = " 三才查询 ";
+				frmSanCai.MdiParent = this;
+				frmSanCai.WindowState = FormWindowState.Maximized;
+				frmSanCai.Show();
+				frmSanCai.Update();
 			}
 		}
 
@@ -789,7 +789,7 @@ namespace MelneLor
 			ribbonBar9 = new RibbonBar();
 			btn_HangZiWuXing = new ButtonItem();
 			ribbonBar5 = new RibbonBar();
-			btn_ZennoTec = new ButtonItem();
+			btn_SanCai = new ButtonItem();
 			ribbonBar4 = new RibbonBar();
 			btn_BaYiShuLi = new ButtonItem();
 			ribbonPanel2 = new RibbonPanel();
@@ -1099,20 +1099,20 @@ namespace MelneLor
 			ribbonBar5.AutoOverflowEnabled = true;
 			ribbonBar5.Dock = DockStyle.Left;
 			ribbonBar5.HorizontalItemAlignment = eHorizontalItemsAlignment.Center;
-			ribbonBar5.Items.AddRange(new BaseItem[] { btn_ZennoTec });
+			ribbonBar5.Items.AddRange(new BaseItem[] { btn_SanCai });
 			ribbonBar5.Location = new Point(103, 0);
 			ribbonBar5.Name = "ribbonBar5";
 			ribbonBar5.Size = new Size(100, 72);
 			ribbonBar5.Style = eDotNetBarStyle.Office2007;
 			ribbonBar5.TabIndex = 4;
 			ribbonBar5.Text = "三才表";
-			// btn_ZennoTec
-			btn_ZennoTec.Image = (Image)resources.GetObject("btn_ZennoTec.Image");
-			btn_ZennoTec.ImagePaddingHorizontal = 8;
-			btn_ZennoTec.Name = "btn_ZennoTec";
-			btn_ZennoTec.SubItemsExpandWidth = 14;
-			btn_ZennoTec.Text = "buttonItem2";
-			btn_ZennoTec.Click += new EventHandler(btn_ZennoTec_Click);
+			// btn_SanCai
+			btn_SanCai.Image = (Image)resources.GetObject("btn_SanCai.Image");
+			btn_SanCai.ImagePaddingHorizontal = 8;
+			btn_SanCai.Name = "btn_SanCai";
+			btn_SanCai.SubItemsExpandWidth = 14;
+			btn_SanCai.Text = "buttonItem2";
+			btn_SanCai.Click += new EventHandler(btn_SanCai_Click);
 			// ribbonBar4
 			ribbonBar4.AutoOverflowEnabled = true;
 			ribbonBar4.Dock = DockStyle.Left;

@@ -16,7 +16,7 @@ namespace Tests
             HanZiWuXingApp.InitData();
             BiHuaApp.InitData();
             tgdzApp.InitData();
-            ZennoTecApp.InitData();
+            SanCaiApp.InitData();
             JiaZiApp.InitData();
             Table81App.InitData();
             NameListApp.InitData();
@@ -44,12 +44,12 @@ namespace Tests
         }
 
         [Fact]
-        public void ZennoTecJudgesEachPairOfGrids()
+        public void SanCaiJudgesEachPairOfGrids()
         {
-            Model.ZennoTecEnt model = ZennoTecApp.GetModel("木火土");
+            Model.SanCaiEnt model = SanCaiApp.GetModel("木火土");
             // 木生火, 火生土: 吉; 木克土: 凶.
             Assert.Equal(new[] { "吉", "吉", "吉", "凶" }, new[] { model.jx, model.jx1, model.jx2, model.jx3 });
-            Assert.Equal(125, ZennoTecApp.GetList("").Rows.Count);
+            Assert.Equal(125, SanCaiApp.GetList("").Rows.Count);
         }
 
         [Fact]

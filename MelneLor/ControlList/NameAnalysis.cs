@@ -35,16 +35,16 @@ namespace MelneLor.ControlList
             // 三才是天格、人格、地格的五行
             string title = WuXing(fc.SkyCells) + WuXing(fc.ManCells) + WuXing(fc.LanCells);
             str.Append("\r\n----------------------三才配置----------------------\r\n");
-            ZennoTecEnt zennoTec = ZennoTecApp.GetModel(title);
-            if (zennoTec != null)
+            SanCaiEnt sanCai = SanCaiApp.GetModel(title);
+            if (sanCai != null)
             {
-                str.Append("三才: " + title + "  " + zennoTec.jx + "\r\n");
-                str.Append(zennoTec.yy + "\r\n");
-                str.Append(zennoTec.content + "\r\n");
-                str.Append("基础运: " + zennoTec.jx1 + "  " + zennoTec.jcy + "\r\n");
-                str.Append("成功运: " + zennoTec.jx2 + "  " + zennoTec.cgy + "\r\n");
-                str.Append("人际关系: " + zennoTec.jx3 + "  " + zennoTec.rjgx + "\r\n");
-                str.Append("性格: " + zennoTec.xg + "\r\n");
+                str.Append("三才: " + title + "  " + sanCai.jx + "\r\n");
+                str.Append(sanCai.yy + "\r\n");
+                str.Append(sanCai.content + "\r\n");
+                str.Append("基础运: " + sanCai.jx1 + "  " + sanCai.jcy + "\r\n");
+                str.Append("成功运: " + sanCai.jx2 + "  " + sanCai.cgy + "\r\n");
+                str.Append("人际关系: " + sanCai.jx3 + "  " + sanCai.rjgx + "\r\n");
+                str.Append("性格: " + sanCai.xg + "\r\n");
             }
             else
             {

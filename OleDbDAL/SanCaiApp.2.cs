@@ -7,7 +7,7 @@ using System.Text;
 using Model;
 namespace  OleDbDAL
 {
-     public partial class ZennoTecApp
+     public partial class SanCaiApp
     {
          #region   实体
          private static string dbname = "Systems";
@@ -19,11 +19,11 @@ namespace  OleDbDAL
          {
              dt = DbHelperOledb.Query(dbname, "select title,yy,jx,content,jcy,jx1,cgy,jx2,rjgx,jx3,xg from ZennoTec");
          }
-         public static Model.ZennoTecEnt GetModel(string title)
+         public static Model.SanCaiEnt GetModel(string title)
          {
              StringBuilder strSql = new StringBuilder();
              strSql.Append(" title='"+(title ?? "").Replace("'", "''")+"'");
-             Model.ZennoTecEnt model = new Model.ZennoTecEnt();
+             Model.SanCaiEnt model = new Model.SanCaiEnt();
              DataRow[] dr = dt.Select(strSql.ToString());
              if (dr.Length > 0)
              {

@@ -4,9 +4,9 @@ namespace Model
     /// Reading record whose jx, jx1, jx2 and jx3 fields each follow a text field; all fields
     /// default to null.
     /// </summary>
-    public class ZennoTecEnt
+    public class SanCaiEnt
     {
-		public ZennoTecEnt()
+		public SanCaiEnt()
 		{}
 		#region Model
 		private string _title;

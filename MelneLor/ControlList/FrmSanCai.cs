@@ -7,9 +7,9 @@ using DevComponents.DotNetBar;
 
 namespace MelneLor.ControlList
 {
-    public class FrmZennoTec : DevComponents.DotNetBar.Office2007Form
+    public class FrmSanCai : DevComponents.DotNetBar.Office2007Form
     {
-        private DevComponents.DotNetBar.Controls.TextBoxX txt_ZennoTec;
+        private DevComponents.DotNetBar.Controls.TextBoxX txt_SanCai;
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
@@ -21,25 +21,25 @@ namespace MelneLor.ControlList
 
         private void InitializeComponent()
         {
-            this.txt_ZennoTec = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.txt_SanCai = new DevComponents.DotNetBar.Controls.TextBoxX();
             this.SuspendLayout();
-            // txt_ZennoTec
-            this.txt_ZennoTec.Border.Class = "TextBoxBorder";
-            this.txt_ZennoTec.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.txt_ZennoTec.Location = new System.Drawing.Point(0, 0);
-            this.txt_ZennoTec.Multiline = true;
-            this.txt_ZennoTec.Name = "txt_ZennoTec";
-            this.txt_ZennoTec.ScrollBars = System.Windows.Forms.ScrollBars.Both;
-            this.txt_ZennoTec.Size = new System.Drawing.Size(292, 262);
-            this.txt_ZennoTec.TabIndex = 0;
-            // FrmZennoTec
+            // txt_SanCai
+            this.txt_SanCai.Border.Class = "TextBoxBorder";
+            this.txt_SanCai.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.txt_SanCai.Location = new System.Drawing.Point(0, 0);
+            this.txt_SanCai.Multiline = true;
+            this.txt_SanCai.Name = "txt_SanCai";
+            this.txt_SanCai.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+            this.txt_SanCai.Size = new System.Drawing.Size(292, 262);
+            this.txt_SanCai.TabIndex = 0;
+            // FrmSanCai
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(292, 262);
-            this.Controls.Add(this.txt_ZennoTec);
-            this.Name = "FrmZennoTec";
-            this.Text = "FrmZennoTec";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmZennoTec_FormClosing);
+            this.Controls.Add(this.txt_SanCai);
+            this.Name = "FrmSanCai";
+            this.Text = "FrmSanCai";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmSanCai_FormClosing);
             this.ResumeLayout(false);
 
         }
@@ -55,11 +55,11 @@ namespace MelneLor.ControlList
         /// <summary>
         /// _frmMain is kept only to reset that flag when the form closes.
         /// </summary>
-        public FrmZennoTec(FrmMain _frmMain)
+        public FrmSanCai(FrmMain _frmMain)
         {
             this.frmMain = _frmMain;
             InitializeComponent();
-            // Runs in the constructor, after InitializeComponent, because txt_ZennoTec must exist
+            // Runs in the constructor, after InitializeComponent, because txt_SanCai must exist
             // before its Text is set; a read error therefore shows a message box before the form
             // is displayed.
             DataLoad();
@@ -78,7 +78,7 @@ namespace MelneLor.ControlList
                 // 读取剩余字符
                 string txt = reader.ReadToEnd();
 
-                this.txt_ZennoTec.Text = txt;
+                this.txt_SanCai.Text = txt;
                 reader.Close();                
             }
             catch (Exception ex)
@@ -88,10 +88,10 @@ namespace MelneLor.ControlList
             }
         }
 
-        private void FrmZennoTec_FormClosing(object sender, FormClosingEventArgs e)
+        private void FrmSanCai_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Clears the main window's flag on every close so that it can open this form again.
-            this.frmMain.frmZennoTecIsShow = false;
+            this.frmMain.frmSanCaiIsShow = false;
         }
     }
 }

@@ -3,12 +3,12 @@ using System.Data.SqlClient;
 
 namespace OleDbDAL
 {
-    public partial class ZennoTecApp
+    public partial class SanCaiApp
     {
         /// <summary>
         /// Does no setup here; other partial parts of this class supply its members.
         /// </summary>
-        public ZennoTecApp()
+        public SanCaiApp()
         {
         }
     }
