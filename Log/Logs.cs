@@ -31,22 +31,22 @@ namespace Log {
 				if (obj == null || m_Console == null) {
 					return;
 				}
-				string s1 = obj.ToString();
+				string msg = obj.ToString();
 				if (EchoPath == null) {
 					return;
 				}
 				if (!EchoEnabled) {
 					return;
 				}
-				m_Console.WriteLine(DateTime.Now + " " + s1);
-				Console.WriteLine(DateTime.Now + " " + s1);
+				m_Console.WriteLine(DateTime.Now + " " + msg);
+				Console.WriteLine(DateTime.Now + " " + msg);
 				// Opened per call in append mode so each message is flushed immediately; any IO
 				// failure is swallowed by the empty catch.
-				using(StreamWriter l1 = new StreamWriter(EchoPath, true)) {
+				using(StreamWriter writer = new StreamWriter(EchoPath, true)) {
 					// File order differs from the console: message first, then timestamp, plus an
 					// extra blank line.
-					l1.WriteLine(s1 + " " + DateTime.Now + "\r\n");
-					l1.Close();
+					writer.WriteLine(msg + " " + DateTime.Now + "\r\n");
+					writer.Close();
 				}
 			} catch {}
 		}
@@ -56,16 +56,16 @@ namespace Log {
 				if (obj == null) {
 					return;
 				}
-				string s1 = obj.ToString();
+				string msg = obj.ToString();
 				if (DebugPath == null) {
 					return;
 				}
 				if (!DebugEnabled) {
 					return;
 				}
-				using(StreamWriter l1 = new StreamWriter(DebugPath, true)) {
-					l1.WriteLine(DateTime.Now + " " + s1);
-					l1.Close();
+				using(StreamWriter writer = new StreamWriter(DebugPath, true)) {
+					writer.WriteLine(DateTime.Now + " " + msg);
+					writer.Close();
 				}
 			} catch {}
 		}
@@ -75,18 +75,18 @@ namespace Log {
 			if(obj == null || m_Console == null) {
 				return;
 			}
-			string s = obj.ToString();
-			m_Console.WriteLine(s);
-			Console.WriteLine(DateTime.Now + " " + s);
+			string msg = obj.ToString();
+			m_Console.WriteLine(msg);
+			Console.WriteLine(DateTime.Now + " " + msg);
 		}
 		[MethodImplAttribute(MethodImplOptions.Synchronized)]
 		public static void ResultURL(object obj) {
 			if(obj == null || m_Console == null) {
 				return;
 			}
-			string s = obj.ToString();
-			m_Console.WriteLine(s);
-			Console.WriteLine(DateTime.Now + " " + s);
+			string msg = obj.ToString();
+			m_Console.WriteLine(msg);
+			Console.WriteLine(DateTime.Now + " " + msg);
 		}
 	}
 	public interface ConsoleOut {
