@@ -61,8 +61,7 @@ namespace Model
         }
 
         /// <summary>
-        /// LanCells has no summary; it sits between the man and total grids and is stored like the
-        /// others with no checks.
+        /// 地格
         /// </summary>
         public int LanCells
         {

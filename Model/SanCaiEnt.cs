@@ -28,10 +28,6 @@ namespace Model
 			set{ _title=value;}
 			get{return _title;}
 		}
-		/// <summary>
-		/// Only title and content carry summaries; the remaining fields are passed through
-		/// unchanged.
-		/// </summary>
 		public string yy
 		{
 			set{ _yy=value;}
