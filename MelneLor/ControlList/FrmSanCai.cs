@@ -84,7 +84,7 @@ namespace MelneLor.ControlList
             catch (Exception ex)
             {
                 // A missing file or unsupported encoding lands here; the box then stays empty.
-                MessageBox.Show(ex.Message.ToString(), "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
