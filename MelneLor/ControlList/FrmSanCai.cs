@@ -76,9 +76,7 @@ namespace MelneLor.ControlList
                 // 创建读取器
                 reader = new System.IO.StreamReader(fName, System.Text.Encoding.GetEncoding("gb2312"));
                 // 读取剩余字符
-                string txt = reader.ReadToEnd();
-
-                this.txt_SanCai.Text = txt;
+                this.txt_SanCai.Text = reader.ReadToEnd();
                 reader.Close();                
             }
             catch (Exception ex)
