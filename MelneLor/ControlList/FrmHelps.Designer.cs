@@ -23,24 +23,24 @@ namespace MelneLor.ControlList {
         /// 使用代码编辑器修改此方法的内容。
         /// </summary>
         private void InitializeComponent() {
-            this.web_Borw = new System.Windows.Forms.WebBrowser();
+            this.web_Browser = new System.Windows.Forms.WebBrowser();
             this.SuspendLayout();
             // 
-            // web_Borw
+            // web_Browser
             // 
-            this.web_Borw.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.web_Borw.Location = new System.Drawing.Point(0, 0);
-            this.web_Borw.MinimumSize = new System.Drawing.Size(20, 20);
-            this.web_Borw.Name = "web_Borw";
-            this.web_Borw.Size = new System.Drawing.Size(703, 454);
-            this.web_Borw.TabIndex = 1;
+            this.web_Browser.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.web_Browser.Location = new System.Drawing.Point(0, 0);
+            this.web_Browser.MinimumSize = new System.Drawing.Size(20, 20);
+            this.web_Browser.Name = "web_Browser";
+            this.web_Browser.Size = new System.Drawing.Size(703, 454);
+            this.web_Browser.TabIndex = 1;
             // 
             // FrmHelps
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(703, 454);
-            this.Controls.Add(this.web_Borw);
+            this.Controls.Add(this.web_Browser);
             this.Name = "FrmHelps";
             this.Text = "FrmHelps";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmHelps_FormClosing);
@@ -50,7 +50,7 @@ namespace MelneLor.ControlList {
 
         #endregion
 
-        private System.Windows.Forms.WebBrowser web_Borw;
+        private System.Windows.Forms.WebBrowser web_Browser;
 
     }
 }

@@ -10,7 +10,7 @@ namespace MelneLor.ControlList
         {
             this.frmMain = _frmMain;
             InitializeComponent();
-            web_Borw.Navigate("http://www.namehelp.example/help.aspx");
+            web_Browser.Navigate("http://www.namehelp.example/help.aspx");
         }
 
         private void FrmHelps_FormClosing(object sender, FormClosingEventArgs e)
