@@ -8,7 +8,7 @@ namespace MelneLor.ControlList
         private System.ComponentModel.IContainer components = null;
         private DevComponents.DotNetBar.Controls.GroupPanel group_TiaoJian;
         private Panel panel1;
-        private DevComponents.DotNetBar.Controls.TextBoxX txt_DuiBiYi;
+        private DevComponents.DotNetBar.Controls.TextBoxX txt_BaZhi;
         private DevComponents.DotNetBar.LabelX labelX7;
         private DevComponents.DotNetBar.Controls.ComboBoxEx drp_Hour;
         private DevComponents.DotNetBar.LabelX labelX6;
@@ -51,7 +51,7 @@ namespace MelneLor.ControlList
             this.labelX4 = new DevComponents.DotNetBar.LabelX();
             this.drp_Year = new DevComponents.DotNetBar.Controls.ComboBoxEx();
             this.panel1 = new System.Windows.Forms.Panel();
-            this.txt_DuiBiYi = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.txt_BaZhi = new DevComponents.DotNetBar.Controls.TextBoxX();
             this.group_TiaoJian.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -203,24 +203,24 @@ namespace MelneLor.ControlList
             this.panel1.Size = new System.Drawing.Size( 879,  5);
             this.panel1.TabIndex = 1;
             //
-            // txt_DuiBiYi
+            // txt_BaZhi
             //
-            this.txt_DuiBiYi.Border.Class = "TextBoxBorder";
-            this.txt_DuiBiYi.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.txt_DuiBiYi.Font = new System.Drawing.Font( "宋体",  10F);
-            this.txt_DuiBiYi.Location = new System.Drawing.Point( 0,  76);
-            this.txt_DuiBiYi.Multiline = true;
-            this.txt_DuiBiYi.Name = "txt_DuiBiYi";
-            this.txt_DuiBiYi.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.txt_DuiBiYi.Size = new System.Drawing.Size( 879,  401);
-            this.txt_DuiBiYi.TabIndex = 2;
+            this.txt_BaZhi.Border.Class = "TextBoxBorder";
+            this.txt_BaZhi.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.txt_BaZhi.Font = new System.Drawing.Font( "宋体",  10F);
+            this.txt_BaZhi.Location = new System.Drawing.Point( 0,  76);
+            this.txt_BaZhi.Multiline = true;
+            this.txt_BaZhi.Name = "txt_BaZhi";
+            this.txt_BaZhi.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.txt_BaZhi.Size = new System.Drawing.Size( 879,  401);
+            this.txt_BaZhi.TabIndex = 2;
             // 
             // FrmBaZhiChaXun
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF( 6F,  12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size( 879,  477);
-            this.Controls.Add(this.txt_DuiBiYi);
+            this.Controls.Add(this.txt_BaZhi);
             this.Controls.Add(this.panel1);
             this.Controls.Add(this.group_TiaoJian);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FrmBaZhiChaXun_FormClosed);

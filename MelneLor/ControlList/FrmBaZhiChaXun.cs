@@ -59,10 +59,10 @@ namespace MelneLor.ControlList
         private void ben_SeeVeiw_Click(object sender, EventArgs e)
         {
             DateTime birth;
-            txt_DuiBiYi.Text = "";
+            txt_BaZhi.Text = "";
             // BeginShow writes its reading into the text box passed here, so this must happen
             // before BeginShow; the box is cleared first so a blocked query leaves it empty.
-            baZhi.txt_BaZhi = txt_DuiBiYi;
+            baZhi.txt_BaZhi = txt_BaZhi;
             // Fields are checked in year, month, day, hour order, and only the first empty one is
             // reported; then they must make a date (not 2 月 30 日, not letters).
             if (drp_Year.Text == "")
