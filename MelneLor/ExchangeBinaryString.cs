@@ -5,14 +5,14 @@ namespace MelneLor
     /// <summary>
     /// 转换二进制值
     /// </summary>
-    public class ExchangeDinaryString
+    public class ExchangeBinaryString
     {
         /// <summary>
         /// Little-endian UTF-16 without a byte order mark, so "AB" becomes four bytes: 41 00 42 00.
         /// </summary>
         private UnicodeEncoding unicode;
 
-        public ExchangeDinaryString()
+        public ExchangeBinaryString()
         {
             //创建UnicodeEncoding对象   
             unicode = new UnicodeEncoding();
