@@ -607,7 +607,7 @@ namespace MelneLor
 			}
 			catch (Exception ex)
 			{
-				Logs.Debug(ex.Message.ToString());
+				Logs.Debug(ex.Message);
 			}
 			// The update check runs on its own thread. Only after starting it does the naming
 			// window open, through its own click handler with null arguments.
