@@ -664,8 +664,7 @@ namespace MelneLor
 		private string DownShuoMing()
 		{
 			string configPath = "UpdateConfig.config";
-			UpdateConfig updateConfig = null;
-			updateConfig = UpdateConfig.LoadConfig(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, configPath));
+			UpdateConfig updateConfig = UpdateConfig.LoadConfig(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, configPath));
 			string servertText = updateConfig.ServerText;
 			DownHtml downHtml = new DownHtml();
 			// Encoding.Default is the system ANSI code page, so the notice text must be stored in
@@ -689,8 +688,7 @@ namespace MelneLor
 		public List<DownloadFileInfo> CheckUpdate()
 		{
 			string configPath = "UpdateConfig.config";
-			UpdateConfig updateConfig = null;
-			updateConfig = UpdateConfig.LoadConfig(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, configPath));
+			UpdateConfig updateConfig = UpdateConfig.LoadConfig(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, configPath));
 			WebClient webClient = new WebClient();
 			webClient.Encoding = Encoding.UTF8;
 			string xml = "";
