@@ -665,13 +665,13 @@ namespace MelneLor
 		{
 			string configPath = "UpdateConfig.config";
 			UpdateConfig updateConfig = UpdateConfig.LoadConfig(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, configPath));
-			string servertText = updateConfig.ServerText;
+			string serverText = updateConfig.ServerText;
 			DownHtml downHtml = new DownHtml();
 			// Encoding.Default is the system ANSI code page, so the notice text must be stored in
 			// that encoding.
 			downHtml.Encode = Encoding.Default;
 			downHtml.Method = "Get";
-			StringBuilder html = downHtml.GetHtml(servertText);
+			StringBuilder html = downHtml.GetHtml(serverText);
 			if (html.ToString() != "")
 			{
 				return html.ToString();
