@@ -722,10 +722,10 @@ namespace MelneLor
 					dictionary.Remove(current.Path);
 				}
 			}
-			foreach (RemoteFile remoteFile2 in dictionary.Values)
+			foreach (RemoteFile remoteFile in dictionary.Values)
 			{
-				list.Add(new DownloadFileInfo(remoteFile2.Url, remoteFile2.Path, remoteFile2.LastVer, remoteFile2.Size));
-				updateConfig.UpdateFileList.Add(new LocalFile(remoteFile2.Path, remoteFile2.LastVer, remoteFile2.Size));
+				list.Add(new DownloadFileInfo(remoteFile.Url, remoteFile.Path, remoteFile.LastVer, remoteFile.Size));
+				updateConfig.UpdateFileList.Add(new LocalFile(remoteFile.Path, remoteFile.LastVer, remoteFile.Size));
 			}
 			return list;
 		}
