@@ -623,14 +623,14 @@ namespace MelneLor
 			thread.Start();
 		}
 
-		private void GetActiveWindowMehtod()
+		private void ShowUpdateAlertMethod()
 		{
 			// CheckThread runs off the UI thread, so the alert form is created and shown on the UI
 			// thread through Invoke.
-			Invoke(new GetActiveWindowHandle(GetActiveWindow));
+			Invoke(new ShowUpdateAlertHandle(ShowUpdateAlert));
 		}
 
-		private void GetActiveWindow()
+		private void ShowUpdateAlert()
 		{
 			FrmProjectUpdate frmProjectUpdate = new FrmProjectUpdate();
 			Rectangle workingArea = Screen.GetWorkingArea(this);
@@ -653,7 +653,7 @@ namespace MelneLor
 				// caught here because an unhandled one on this thread would end the process.
 				if (CheckUpdate() != null && CheckUpdate().Count > 0)
 				{
-					GetActiveWindowMehtod();
+					ShowUpdateAlertMethod();
 				}
 			}
 			catch (Exception)
@@ -1410,6 +1410,6 @@ namespace MelneLor
 			}
 		}
 
-		private delegate void GetActiveWindowHandle();
+		private delegate void ShowUpdateAlertHandle();
     }
 }
