@@ -183,9 +183,7 @@ namespace MelneLor {
             // FileMode.Open throws if the file is missing, unlike the Read methods, which return
             // null.
             using (Stream stream = new FileStream(serverFilePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)) {
-                T t = (T)xmlSerializer.Deserialize(stream);
-
-                return t;
+                return (T)xmlSerializer.Deserialize(stream);
             }
         }
 
