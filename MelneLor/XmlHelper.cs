@@ -75,8 +75,8 @@ namespace MelneLor {
 
                 return dataTable;
             }
-            catch (IOException excepLoadUser) {
-                throw excepLoadUser;
+            catch (IOException ioException) {
+                throw ioException;
             }
             catch (Exception excep) {
                 throw excep;
@@ -140,8 +140,8 @@ namespace MelneLor {
 
                 return dataSet;
             }
-            catch (IOException excepLoadUser) {
-                throw excepLoadUser;
+            catch (IOException ioException) {
+                throw ioException;
             }
             catch (Exception excep) {
                 throw excep;
