@@ -467,16 +467,14 @@ namespace MelneLor
 			// On opening, the current scheme is saved as the base and any earlier pick is
 			// forgotten. On closing without a picked colour, the base scheme is restored, which
 			// undoes the live preview.
-			bool flag = !buttonStyleCustom.Expanded;
-			if (!flag)
+			if (buttonStyleCustom.Expanded)
 			{
 				m_ColorSelected = false;
 				m_BaseColorScheme = ((Office2007Renderer)GlobalManager.Renderer).ColorTable.InitialColorScheme;
 			}
 			else
 			{
-				flag = m_ColorSelected;
-				if (!flag)
+				if (!m_ColorSelected)
 				{
 					ribbonControl1.Office2007ColorTable = m_BaseColorScheme;
 				}
@@ -502,16 +500,14 @@ namespace MelneLor
 			ICommandSource commandSource = sender as ICommandSource;
 			// A string parameter must exactly match an eOffice2007ColorScheme name, such as
 			// "Blue", "Black", "Silver" or "VistaGlass". Any other string makes Enum.Parse throw.
-			bool flag = !(commandSource.CommandParameter is string);
-			if (!flag)
+			if (commandSource.CommandParameter is string)
 			{
 				eOffice2007ColorScheme theme = (eOffice2007ColorScheme)Enum.Parse(typeof(eOffice2007ColorScheme), commandSource.CommandParameter.ToString());
 				ribbonControl1.Office2007ColorTable = theme;
 			}
 			else
 			{
-				flag = !(commandSource.CommandParameter is Color);
-				if (!flag)
+				if (commandSource.CommandParameter is Color)
 				{
 					RibbonPredefinedColorSchemes.ChangeOffice2007ColorTable(this, m_BaseColorScheme, (Color)commandSource.CommandParameter);
 				}
