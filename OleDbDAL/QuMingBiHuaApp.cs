@@ -1726,8 +1726,8 @@ namespace OleDbDAL
             // schema.
             if (strWhere.Trim() != "")
             {
-                DataRow[] fifterRows = dt.Select(strWhere);
-                foreach (DataRow row in fifterRows)
+                DataRow[] filterRows = dt.Select(strWhere);
+                foreach (DataRow row in filterRows)
                 {
                     // Adding ItemArray creates new rows with copied values. The source rows cannot
                     // be added directly, because a DataRow that already belongs to one table is
