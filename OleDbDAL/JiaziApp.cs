@@ -309,8 +309,7 @@ namespace OleDbDAL
         #region    根据条件检索
         public static DataTable GetList(string strWhere)
         {
-            DataTable dtt = new DataTable();
-            dtt = dt.Clone();
+            DataTable dtt = dt.Clone();
             StringBuilder strSql = new StringBuilder();
             if (strWhere.Trim() != "")
             {

@@ -23,9 +23,8 @@ namespace OleDbDAL
         /// </summary>
         public static DataTable GetList(string strWhere)
         {
-            DataTable dtTmp = new DataTable();
             // Clone copies only the schema, so the result starts with no rows.
-            dtTmp = dt.Clone();
+            DataTable dtTmp = dt.Clone();
             StringBuilder strSql = new StringBuilder();
             DataRow[] dr = null;
             if (strWhere.Trim() != "")

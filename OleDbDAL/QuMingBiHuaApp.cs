@@ -1716,10 +1716,9 @@ namespace OleDbDAL
         /// </summary>
         public static DataTable GetList(string strWhere)
         {
-            DataTable d = new DataTable();
             // Clone copies only the schema, so the result has the same columns and types but no
             // rows.
-            d = dt.Clone();
+            DataTable d = dt.Clone();
              
             // This test comes before Select because an empty expression falls through to the full
             // copy below. A filter that matches nothing returns an empty table that still has the

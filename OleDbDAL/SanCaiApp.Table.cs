@@ -50,8 +50,7 @@ namespace  OleDbDAL
 
          public static DataTable GetList(string strWhere)
          {
-             DataTable dtt = new DataTable();
-             dtt = dt.Clone();
+             DataTable dtt = dt.Clone();
              StringBuilder strSql = new StringBuilder();
              if (strWhere.Trim() != "")
              {

@@ -1121,11 +1121,9 @@ namespace OleDbDAL
         /// </summary>
         public static DataTable GetList(string strWhere)
         {
-            DataTable dt1 = new DataTable();
             // Clone copies the eight columns but no rows, giving the filtered branch an empty
-            // table with the same schema to fill. The DataTable created on the line above is
-            // discarded here.
-            dt1 = dt.Clone();
+            // table with the same schema to fill.
+            DataTable dt1 = dt.Clone();
             StringBuilder strSql = new StringBuilder();
 
        
