@@ -25,7 +25,6 @@ namespace OleDbDAL
         {
             // Clone copies only the schema, so the result starts with no rows.
             DataTable dtTmp = dt.Clone();
-            StringBuilder strSql = new StringBuilder();
             DataRow[] dr = null;
             if (strWhere.Trim() != "")
             {

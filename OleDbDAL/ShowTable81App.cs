@@ -1124,7 +1124,6 @@ namespace OleDbDAL
             // Clone copies the eight columns but no rows, giving the filtered branch an empty
             // table with the same schema to fill.
             DataTable dt1 = dt.Clone();
-            StringBuilder strSql = new StringBuilder();
 
        
             // strWhere must not be null, because Trim is called on it directly and a null
