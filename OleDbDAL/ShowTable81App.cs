@@ -1137,8 +1137,8 @@ namespace OleDbDAL
                 // not one of the eight throws EvaluateException. If InitData has not run, the
                 // table has no columns, so any non-empty filter fails this way. Zero matches is
                 // not an error and yields an empty table that still has the full schema.
-                DataRow[] ss = dt.Select(strWhere);
-                foreach (DataRow dr in ss)
+                DataRow[] filterRows = dt.Select(strWhere);
+                foreach (DataRow dr in filterRows)
                 {
                     // ItemArray copies the cell values into a new row owned by dt1, so callers can
                     // edit or delete the returned rows without touching the shared static table.
