@@ -130,8 +130,8 @@ namespace OleDbDAL
                     {
                         connection.Open();
                         DataSet ds = new DataSet();
-                        OleDbDataAdapter command = new OleDbDataAdapter(SQLString, connection);
-                        command.Fill(ds, "ds");
+                        OleDbDataAdapter adapter = new OleDbDataAdapter(SQLString, connection);
+                        adapter.Fill(ds, "ds");
                         return ds.Tables[0];
                     }
                     catch (System.Data.OleDb.OleDbException e)
