@@ -60,7 +60,6 @@ namespace OleDbDAL
         /// <returns>返回最大值</returns>
         public static int GetMaxID(string dbname,string FieldName,string TableName, string sWhere)
         {
-            string strsql = GetDbConnString(dbname);
             string strtemp="";
             if(sWhere != "")
             {
