@@ -60,16 +60,16 @@ namespace OleDbDAL
         /// <returns>返回最大值</returns>
         public static int GetMaxID(string dbname,string FieldName,string TableName, string sWhere)
         {
-            string strtemp="";
+            string strSql="";
             if(sWhere != "")
             {
-                strtemp="select max(" + FieldName + ") from " + TableName+" where "+sWhere;
+                strSql="select max(" + FieldName + ") from " + TableName+" where "+sWhere;
             }
             else
             {
-                strtemp="select max(" + FieldName + ") from " + TableName;
+                strSql="select max(" + FieldName + ") from " + TableName;
             }
-            DataTable dt = DbHelperOledb.Query(dbname, strtemp);
+            DataTable dt = DbHelperOledb.Query(dbname, strSql);
             // max() of no rows is NULL
             if (dt == null || dt.Rows[0][0] == DBNull.Value)
             {
