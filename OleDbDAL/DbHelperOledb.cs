@@ -26,15 +26,15 @@ namespace OleDbDAL
                 if (dbAddress.Count <= 0)
                 {
                     StreamReader file = new StreamReader(dbAddressTextPath);           
-                    string s = "";
-                    while ((s = file.ReadLine()) != null)
+                    string line = "";
+                    while ((line = file.ReadLine()) != null)
                     {
-                        if (s.Trim() != "")
+                        if (line.Trim() != "")
                         {
-                            string[] ss = s.Split('|');
-                            if (ss.Length > 1)
+                            string[] parts = line.Split('|');
+                            if (parts.Length > 1)
                             {
-                                dbAddress.Add(ss[0].ToLower(),ss[1]);
+                                dbAddress.Add(parts[0].ToLower(),parts[1]);
 
                             }
                         }
