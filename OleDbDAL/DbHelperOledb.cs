@@ -89,7 +89,7 @@ namespace OleDbDAL
         /// 对数据库执行增删改操作，返回受影响的行数。
         /// </summary>
         /// <param name="SQLString">要执行的增删改的SQL语句</param>
-        /// <param name="dbname">数据库路径</param>
+        /// <param name="dbname">数据库名</param>
         /// <returns></returns>
         public static int ExecuteSql(string dbname, string SQLString)
         {
