@@ -51,11 +51,9 @@ namespace  OleDbDAL
          public static DataTable GetList(string strWhere)
          {
              DataTable dtt = dt.Clone();
-             StringBuilder strSql = new StringBuilder();
              if (strWhere.Trim() != "")
              {
-                 strSql.Append(strWhere);
-                 DataRow[] dr = dt.Select(strSql.ToString());
+                 DataRow[] dr = dt.Select(strWhere);
 
                  foreach (  DataRow drr in dr)
                  {
