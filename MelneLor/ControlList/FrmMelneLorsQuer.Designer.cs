@@ -56,7 +56,7 @@ namespace MelneLor.ControlList
             this.drp_TwoBiHuaBegin = new DevComponents.DotNetBar.Controls.ComboBoxEx();
             this.chk_AllBiHua = new DevComponents.DotNetBar.Controls.CheckBoxX();
             this.chk_ThreeBiHua = new DevComponents.DotNetBar.Controls.CheckBoxX();
-            this.chk_TwoBiHuha = new DevComponents.DotNetBar.Controls.CheckBoxX();
+            this.chk_TwoBiHua = new DevComponents.DotNetBar.Controls.CheckBoxX();
             this.panel3 = new System.Windows.Forms.Panel();
             this.groupPanel1 = new DevComponents.DotNetBar.Controls.GroupPanel();
             this.chk_ThreeTu = new DevComponents.DotNetBar.Controls.CheckBoxX();
@@ -312,7 +312,7 @@ namespace MelneLor.ControlList
             this.groupPanel2.Controls.Add(this.drp_TwoBiHuaBegin);
             this.groupPanel2.Controls.Add(this.chk_AllBiHua);
             this.groupPanel2.Controls.Add(this.chk_ThreeBiHua);
-            this.groupPanel2.Controls.Add(this.chk_TwoBiHuha);
+            this.groupPanel2.Controls.Add(this.chk_TwoBiHua);
             this.groupPanel2.Dock = System.Windows.Forms.DockStyle.Top;
             this.groupPanel2.Font = new System.Drawing.Font("宋体", 10F);
             this.groupPanel2.Location = new System.Drawing.Point(0, 130);
@@ -460,15 +460,15 @@ namespace MelneLor.ControlList
             this.chk_ThreeBiHua.TabIndex = 71;
             this.chk_ThreeBiHua.Text = "第三个字笔画数范围";
             // 
-            // chk_TwoBiHuha
+            // chk_TwoBiHua
             // 
-            this.chk_TwoBiHuha.BackColor = System.Drawing.Color.Transparent;
-            this.chk_TwoBiHuha.Font = new System.Drawing.Font("宋体", 10F);
-            this.chk_TwoBiHuha.Location = new System.Drawing.Point(72, 7);
-            this.chk_TwoBiHuha.Name = "chk_TwoBiHuha";
-            this.chk_TwoBiHuha.Size = new System.Drawing.Size(150, 23);
-            this.chk_TwoBiHuha.TabIndex = 70;
-            this.chk_TwoBiHuha.Text = "第二个字笔画数范围";
+            this.chk_TwoBiHua.BackColor = System.Drawing.Color.Transparent;
+            this.chk_TwoBiHua.Font = new System.Drawing.Font("宋体", 10F);
+            this.chk_TwoBiHua.Location = new System.Drawing.Point(72, 7);
+            this.chk_TwoBiHua.Name = "chk_TwoBiHua";
+            this.chk_TwoBiHua.Size = new System.Drawing.Size(150, 23);
+            this.chk_TwoBiHua.TabIndex = 70;
+            this.chk_TwoBiHua.Text = "第二个字笔画数范围";
             // 
             // panel3
             // 
@@ -771,7 +771,7 @@ namespace MelneLor.ControlList
         private DevComponents.DotNetBar.Controls.CheckBoxX chk_ThreeWuXing;
         private DevComponents.DotNetBar.Controls.CheckBoxX chk_TwoWuXing;
         private DevComponents.DotNetBar.Controls.CheckBoxX chk_ThreeBiHua;
-        private DevComponents.DotNetBar.Controls.CheckBoxX chk_TwoBiHuha;
+        private DevComponents.DotNetBar.Controls.CheckBoxX chk_TwoBiHua;
         private DevComponents.DotNetBar.Controls.CheckBoxX chk_AllBiHua;
         private DevComponents.DotNetBar.Controls.GroupPanel groupPanel4;
         private System.Windows.Forms.Panel panel4;

@@ -144,7 +144,7 @@ namespace MelneLor.ControlList
             }
             // This box governs the second character's stroke range. It is paired with
             // drp_TwoBiHuaBegin and drp_TwoBiHuaEnd.
-            if (chk_TwoBiHuha.Checked == true)
+            if (chk_TwoBiHua.Checked == true)
             {
                 int twoBegin, twoEnd;
                 // If either combo text does not parse as an integer, this range is dropped without
