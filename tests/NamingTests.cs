@@ -80,7 +80,7 @@ namespace Tests
             {
                 // The window reads the list on a worker thread when it loads; run the same read here.
                 Call(frm, "ReloadSelectDataTable");
-                Assert.Equal(0, Field<ListView>(frm, "listVeiws").Items.Count);
+                Assert.Equal(0, Field<ListView>(frm, "listViews").Items.Count);
             }
         }
 
@@ -89,7 +89,7 @@ namespace Tests
         {
             using (FrmBeiXuan frm = new FrmBeiXuan(null))
             {
-                ListView list = Field<ListView>(frm, "listVeiws");
+                ListView list = Field<ListView>(frm, "listViews");
                 // Twice what ReloadSelectDataTable does for a file that holds one name.
                 for (int i = 0; i < 2; i++)
                 {

@@ -2,7 +2,7 @@ namespace MelneLor.ControlList {
     partial class FrmBeiXuan {
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.Panel panel2;
-        private DoubleBufferListView listVeiws;
+        private DoubleBufferListView listViews;
         private System.Windows.Forms.ColumnHeader Names;
         private System.Windows.Forms.ColumnHeader PingFen;
         private System.Windows.Forms.ColumnHeader PingYing;
@@ -26,7 +26,7 @@ namespace MelneLor.ControlList {
 
         private void InitializeComponent() {
             this.panel1 = new System.Windows.Forms.Panel();
-            this.listVeiws = new DoubleBufferListView();
+            this.listViews = new DoubleBufferListView();
             this.Names = new System.Windows.Forms.ColumnHeader();
             this.PingFen = new System.Windows.Forms.ColumnHeader();
             this.PingYing = new System.Windows.Forms.ColumnHeader();
@@ -45,34 +45,34 @@ namespace MelneLor.ControlList {
             // 
             // panel1
             // 
-            this.panel1.Controls.Add(this.listVeiws);
+            this.panel1.Controls.Add(this.listViews);
             this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel1.Location = new System.Drawing.Point(0, 0);
             this.panel1.Name = "panel1";
             this.panel1.Size = new System.Drawing.Size(915, 443);
             this.panel1.TabIndex = 0;
             // 
-            // listVeiws
+            // listViews
             // 
-            this.listVeiws.Alignment = System.Windows.Forms.ListViewAlignment.Default;
-            this.listVeiws.Border.Class = "ListViewBorder";
-            this.listVeiws.CheckBoxes = true;
-            this.listVeiws.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+            this.listViews.Alignment = System.Windows.Forms.ListViewAlignment.Default;
+            this.listViews.Border.Class = "ListViewBorder";
+            this.listViews.CheckBoxes = true;
+            this.listViews.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
             this.Names,
             this.PingFen,
             this.PingYing,
             this.WuXing,
             this.BuShou});
-            this.listVeiws.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.listVeiws.Font = new System.Drawing.Font("宋体", 10F);
-            this.listVeiws.FullRowSelect = true;
-            this.listVeiws.GridLines = true;
-            this.listVeiws.Location = new System.Drawing.Point(0, 0);
-            this.listVeiws.Name = "listVeiws";
-            this.listVeiws.Size = new System.Drawing.Size(915, 443);
-            this.listVeiws.TabIndex = 1;
-            this.listVeiws.UseCompatibleStateImageBehavior = false;
-            this.listVeiws.View = System.Windows.Forms.View.Details;
+            this.listViews.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.listViews.Font = new System.Drawing.Font("宋体", 10F);
+            this.listViews.FullRowSelect = true;
+            this.listViews.GridLines = true;
+            this.listViews.Location = new System.Drawing.Point(0, 0);
+            this.listViews.Name = "listViews";
+            this.listViews.Size = new System.Drawing.Size(915, 443);
+            this.listViews.TabIndex = 1;
+            this.listViews.UseCompatibleStateImageBehavior = false;
+            this.listViews.View = System.Windows.Forms.View.Details;
             // 
             // Names
             // 

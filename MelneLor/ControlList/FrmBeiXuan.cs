@@ -63,7 +63,7 @@ namespace MelneLor.ControlList {
             // An empty table leaves the current list untouched instead of clearing it. The list
             // itself is changed on the window's thread; a stopped load's buffer goes with it.
             if (dataTable.Rows.Count > 0) {
-                Invoke(new MethodInvoker(delegate { listVeiws.Items.Clear(); ListVeiwCache.Clear(); }));
+                Invoke(new MethodInvoker(delegate { listViews.Items.Clear(); ListVeiwCache.Clear(); }));
 
                 foreach (DataRow dataRow in dataTable.Rows) {
 
@@ -99,15 +99,15 @@ namespace MelneLor.ControlList {
             int index = 1;
             if (saveFile_TxtChosePath.ShowDialog() == DialogResult.OK) {
                 //将listView中的信息，倒入到dataTable
-                for (int i = 0; i < listVeiws.Items.Count; i++) {
+                for (int i = 0; i < listViews.Items.Count; i++) {
                     DataRow row = outPutDataTable.NewRow();
 
                     row["DtIds"] = index.ToString();
-                    row["DtNames"] = listVeiws.Items[i].Text;
-                    row["DtPingFeng"] = listVeiws.Items[i].SubItems[1].Text;
-                    row["DtPingYing"] = listVeiws.Items[i].SubItems[2].Text;
-                    row["DtWuXing"] = listVeiws.Items[i].SubItems[3].Text;
-                    row["DtBuShou"] = listVeiws.Items[i].SubItems[4].Text;
+                    row["DtNames"] = listViews.Items[i].Text;
+                    row["DtPingFeng"] = listViews.Items[i].SubItems[1].Text;
+                    row["DtPingYing"] = listViews.Items[i].SubItems[2].Text;
+                    row["DtWuXing"] = listViews.Items[i].SubItems[3].Text;
+                    row["DtBuShou"] = listViews.Items[i].SubItems[4].Text;
 
                     outPutDataTable.Rows.Add(row);
                 }
@@ -172,9 +172,9 @@ namespace MelneLor.ControlList {
             string name = "";
             // Only the last checked name is kept. The search runs only when exactly one item is
             // checked.
-            for (int i = 0; i < listVeiws.CheckedItems.Count; i++) {
-                if (listVeiws.CheckedItems[i].Checked) {
-                    name = listVeiws.CheckedItems[i].Text;
+            for (int i = 0; i < listViews.CheckedItems.Count; i++) {
+                if (listViews.CheckedItems[i].Checked) {
+                    name = listViews.CheckedItems[i].Text;
                     count++;
                 }
             }
@@ -219,12 +219,12 @@ namespace MelneLor.ControlList {
 
             // Walks backwards because removing an item shrinks CheckedItems, and a forward loop
             // would skip entries.
-            for (int i = listVeiws.CheckedItems.Count - 1; i >= 0; i--) {
-                //判断listVeiw中的item是否已经选择
-                if (listVeiws.CheckedItems[i].Checked) {
-                    DeleteDataTable(dataTable, listVeiws.CheckedItems[i].Text);
+            for (int i = listViews.CheckedItems.Count - 1; i >= 0; i--) {
+                //判断listView中的item是否已经选择
+                if (listViews.CheckedItems[i].Checked) {
+                    DeleteDataTable(dataTable, listViews.CheckedItems[i].Text);
 
-                    listVeiws.Items.Remove(listVeiws.CheckedItems[i]);
+                    listViews.Items.Remove(listViews.CheckedItems[i]);
                 }
             }
 
@@ -252,7 +252,7 @@ namespace MelneLor.ControlList {
             }
         }
         public void ReloadDataGridList() {
-            listVeiws.Items.Clear();
+            listViews.Items.Clear();
             LoadZiXuan();
         }
 
@@ -267,14 +267,14 @@ namespace MelneLor.ControlList {
                     ListVeiwCache.Add(listItem);
                 }
                 else {
-                    listVeiws.BeginUpdate();
+                    listViews.BeginUpdate();
                     ListViewItem[] listViewCache = new ListViewItem[ListVeiwCache.Count];
 
                     for (int i = 0; i < ListVeiwCache.Count; i++) {
                         listViewCache[i] = (ListViewItem)ListVeiwCache[i];
                     }
-                    listVeiws.Items.AddRange(listViewCache);
-                    listVeiws.EndUpdate();
+                    listViews.Items.AddRange(listViewCache);
+                    listViews.EndUpdate();
                     ListVeiwCache.Clear();
 
                     ListVeiwCache.Add(listItem);
@@ -290,14 +290,14 @@ namespace MelneLor.ControlList {
         /// </summary>
         public void ClearListVeiwCache() {
             try {
-                listVeiws.BeginUpdate();
+                listViews.BeginUpdate();
                 ListViewItem[] listViewCache = new ListViewItem[ListVeiwCache.Count];
 
                 for (int i = 0; i < ListVeiwCache.Count; i++) {
                     listViewCache[i] = (ListViewItem)ListVeiwCache[i];
                 }
-                listVeiws.Items.AddRange(listViewCache);
-                listVeiws.EndUpdate();
+                listViews.Items.AddRange(listViewCache);
+                listViews.EndUpdate();
                 ListVeiwCache.Clear();
             }
             catch (Exception) {
@@ -307,8 +307,8 @@ namespace MelneLor.ControlList {
         private void btn_ChongXuan_Click(object sender, EventArgs e) {
             //取消所有选择
             for (int j = 0; j < 3; j++) {
-                for (int i = 0; i < listVeiws.Items.Count; i++) {
-                    listVeiws.Items[i].Checked = false;
+                for (int i = 0; i < listViews.Items.Count; i++) {
+                    listViews.Items[i].Checked = false;
                 }
             }
         }
@@ -316,8 +316,8 @@ namespace MelneLor.ControlList {
         private void btn_AllSelect_Click(object sender, EventArgs e) {
             //选中所有item
             for (int j = 0; j < 3; j++) {
-                for (int i = 0; i < listVeiws.Items.Count; i++) {
-                    listVeiws.Items[i].Checked = true;
+                for (int i = 0; i < listViews.Items.Count; i++) {
+                    listViews.Items[i].Checked = true;
                 }
             }
         }

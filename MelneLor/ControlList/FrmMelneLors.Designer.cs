@@ -58,7 +58,7 @@ namespace MelneLor.ControlList
 			this.btn_Stop = new DevComponents.DotNetBar.ButtonX();
 			this.expandableSplitter1 = new DevComponents.DotNetBar.ExpandableSplitter();
 			this.panel2 = new System.Windows.Forms.Panel();
-			this.listVeiws = new DevComponents.DotNetBar.Controls.ListViewEx();
+			this.listViews = new DevComponents.DotNetBar.Controls.ListViewEx();
 			this.Names = new System.Windows.Forms.ColumnHeader();
 			this.PingFen = new System.Windows.Forms.ColumnHeader();
 			this.PingYing = new System.Windows.Forms.ColumnHeader();
@@ -402,34 +402,34 @@ namespace MelneLor.ControlList
 			// 
 			// panel2
 			// 
-			this.panel2.Controls.Add(this.listVeiws);
+			this.panel2.Controls.Add(this.listViews);
 			this.panel2.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.panel2.Location = new System.Drawing.Point(0, 99);
 			this.panel2.Name = "panel2";
 			this.panel2.Size = new System.Drawing.Size(906, 384);
 			this.panel2.TabIndex = 2;
 			// 
-			// listVeiws
+			// listViews
 			// 
-			this.listVeiws.Alignment = System.Windows.Forms.ListViewAlignment.Default;
-			this.listVeiws.Border.Class = "ListViewBorder";
-			this.listVeiws.CheckBoxes = true;
-			this.listVeiws.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+			this.listViews.Alignment = System.Windows.Forms.ListViewAlignment.Default;
+			this.listViews.Border.Class = "ListViewBorder";
+			this.listViews.CheckBoxes = true;
+			this.listViews.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
             this.Names,
             this.PingFen,
             this.PingYing,
             this.WuXing,
             this.BuShou});
-			this.listVeiws.Dock = System.Windows.Forms.DockStyle.Fill;
-			this.listVeiws.Font = new System.Drawing.Font("宋体", 10F);
-			this.listVeiws.FullRowSelect = true;
-			this.listVeiws.GridLines = true;
-			this.listVeiws.Location = new System.Drawing.Point(0, 0);
-			this.listVeiws.Name = "listVeiws";
-			this.listVeiws.Size = new System.Drawing.Size(906, 384);
-			this.listVeiws.TabIndex = 1;
-			this.listVeiws.UseCompatibleStateImageBehavior = false;
-			this.listVeiws.View = System.Windows.Forms.View.Details;
+			this.listViews.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.listViews.Font = new System.Drawing.Font("宋体", 10F);
+			this.listViews.FullRowSelect = true;
+			this.listViews.GridLines = true;
+			this.listViews.Location = new System.Drawing.Point(0, 0);
+			this.listViews.Name = "listViews";
+			this.listViews.Size = new System.Drawing.Size(906, 384);
+			this.listViews.TabIndex = 1;
+			this.listViews.UseCompatibleStateImageBehavior = false;
+			this.listViews.View = System.Windows.Forms.View.Details;
 			// 
 			// Names
 			// 
@@ -506,7 +506,7 @@ namespace MelneLor.ControlList
 		private DevComponents.DotNetBar.ButtonX btn_Stop;
 		private DevComponents.DotNetBar.ExpandableSplitter expandableSplitter1;
 		private System.Windows.Forms.Panel panel2;
-		private DevComponents.DotNetBar.Controls.ListViewEx listVeiws;
+		private DevComponents.DotNetBar.Controls.ListViewEx listViews;
 		private System.Windows.Forms.ColumnHeader Names;
 		private System.Windows.Forms.ColumnHeader PingFen;
 		private System.Windows.Forms.ColumnHeader PingYing;

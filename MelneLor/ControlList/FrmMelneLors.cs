@@ -60,7 +60,7 @@ namespace MelneLor.ControlList
             lvwColumnSorter = new ListViewColumnSorter();
             lvwColumnSorter.Order = SortOrder.Descending;
             lvwColumnSorter.SortColumn = 1;  //通过对组1(评分)排序来实现由高到低分值进行显示
-            this.listVeiws.ListViewItemSorter = lvwColumnSorter;
+            this.listViews.ListViewItemSorter = lvwColumnSorter;
         }
         /// <summary>
         /// 初始化窗体
@@ -110,7 +110,7 @@ namespace MelneLor.ControlList
             if (baby != null && btn_Build.Enabled)
             {
                 frmMain.labelStatus.Text = "已开始生成!";
-                listVeiws.Items.Clear();
+                listViews.Items.Clear();
                 btn_Build.Enabled = false;
                 btn_Stop.Enabled = true;
                 btn_ShaiXuan.Enabled = false;
@@ -135,7 +135,7 @@ namespace MelneLor.ControlList
                 AllCount = 0;
                 BabyInfoEnt baby = (BabyInfoEnt)obj;
                 BuildNameConfigEnt config = GetFormInfo();
-                buildBll = new PoemBll(baby, config, this.listVeiws, ref BuildDt);
+                buildBll = new PoemBll(baby, config, this.listViews, ref BuildDt);
                 CallName callName = new CallName();
                 string[] names = (baby.Sex == "女" ? callName.GrilName : callName.BoyName).ToString().Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
 
@@ -195,7 +195,7 @@ namespace MelneLor.ControlList
         }
 
         /// <summary>
-        /// Scores one given name and adds it to listVeiws and BuildDt.
+        /// Scores one given name and adds it to listViews and BuildDt.
         /// </summary>
         private void AddName(BabyInfoEnt baby, string ming)
         {
@@ -216,7 +216,7 @@ namespace MelneLor.ControlList
                 lis.SubItems.Add(BuShou);
                 // Added on the window's own thread: a list filled from buildThread stops
                 // repainting under Mono once another MDI window has been in front of it.
-                this.listVeiws.Invoke(new MethodInvoker(delegate { this.listVeiws.Items.Add(lis); }));
+                this.listViews.Invoke(new MethodInvoker(delegate { this.listViews.Items.Add(lis); }));
 
                 BuildCount++;
                 DataRow dr = BuildDt.NewRow();
@@ -305,14 +305,14 @@ namespace MelneLor.ControlList
             }
             if (buildBll == null)
             {
-                buildBll = new PoemBll(baby, GetFormInfo(), this.listVeiws, ref BuildDt);
+                buildBll = new PoemBll(baby, GetFormInfo(), this.listViews, ref BuildDt);
             }
             FrmMelneLorsQuer frm = new FrmMelneLorsQuer();
             frm.XingWuXing = buildBll.GetHangZiWuXing(baby.Xing);
             if (frm.ShowDialog() == DialogResult.OK)
             {
-                listVeiws.BeginUpdate();
-                listVeiws.Items.Clear();
+                listViews.BeginUpdate();
+                listViews.Items.Clear();
                 foreach (DataRow dr in BuildDt.Select(frm.selectWhere))
                 {
                     ListViewItem lis = new ListViewItem();
@@ -321,10 +321,10 @@ namespace MelneLor.ControlList
                     lis.SubItems.Add(dr["DtPingYing"].ToString());
                     lis.SubItems.Add(dr["DtWuXing"].ToString());
                     lis.SubItems.Add(dr["DtBuShou"].ToString());
-                    listVeiws.Items.Add(lis);
+                    listViews.Items.Add(lis);
                 }
-                listVeiws.EndUpdate();
-                frmMain.labelStatus.Text = "筛选出 " + listVeiws.Items.Count + " 个姓名.";
+                listViews.EndUpdate();
+                frmMain.labelStatus.Text = "筛选出 " + listViews.Items.Count + " 个姓名.";
             }
             frm.Dispose();
         }
@@ -335,7 +335,7 @@ namespace MelneLor.ControlList
         /// </summary>
         private void btn_AddZiXuan_Click(object sender, EventArgs e)
         {
-            if (listVeiws.CheckedItems.Count < 1)
+            if (listViews.CheckedItems.Count < 1)
             {
                 MessageBox.Show("请选择姓名!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
@@ -358,7 +358,7 @@ namespace MelneLor.ControlList
                 dataTable.Columns.Add("DtBuShou");
             }
             int num = 0;
-            foreach (ListViewItem item in listVeiws.CheckedItems)
+            foreach (ListViewItem item in listViews.CheckedItems)
             {
                 if (dataTable.Select("DtNames='" + item.Text.Replace("'", "''") + "'").Length == 0)
                 {

@@ -70,7 +70,7 @@ namespace MelneLor.ControlList
             // Column index 1 is the score sub-item, so new rows keep showing from highest to
             // lowest score.
             lvwColumnSorter.SortColumn = 1;  //通过对组1(评分)排序来实现由高到低分值进行显示
-            this.listVeiws.ListViewItemSorter = lvwColumnSorter;  //对listview进行排序
+            this.listViews.ListViewItemSorter = lvwColumnSorter;  //对listview进行排序
         }
         /// <summary>
         /// 初始化窗体
@@ -132,7 +132,7 @@ namespace MelneLor.ControlList
                 if (btn_Build.Enabled)
                 {
                     frmMain.labelStatus.Text = "已开始生成!";
-                    listVeiws.Items.Clear();
+                    listViews.Items.Clear();
                     btn_Build.Enabled = false;
                     btn_Stop.Enabled = true;
                     btn_BuildExcel.Enabled = false;
@@ -159,7 +159,7 @@ namespace MelneLor.ControlList
             BuildDt.Clear();
             BabyInfoEnt baby = (BabyInfoEnt)obj;
             BuildNameConfigEnt buildNameConfig= GetFormInfo();
-            PoemBll buildBll = new PoemBll(baby,buildNameConfig, this.listVeiws,ref BuildDt);
+            PoemBll buildBll = new PoemBll(baby,buildNameConfig, this.listViews,ref BuildDt);
             if (chk_TanShi.Checked == true)
             {
                 buildBll.isBuildTanShi = true;
@@ -259,21 +259,21 @@ namespace MelneLor.ControlList
                 // Only two slots are needed: the first checked name, and a second one that just
                 // marks that more than one was checked.
                 string[] nameStr = new string[2];
-                for (int i = 0; i < this.listVeiws.CheckedItems.Count; i++)
+                for (int i = 0; i < this.listViews.CheckedItems.Count; i++)
                 {
 
-                    if (this.listVeiws.CheckedItems[i].Checked == true)
+                    if (this.listViews.CheckedItems[i].Checked == true)
                     {
                         if (nameStr[0] == null)
                         {
-                            // Sub-item 4 is the source column of listVeiws.
-                            _source = this.listVeiws.CheckedItems[i].SubItems[4].Text;
-                            nameStr[0] = this.listVeiws.CheckedItems[i].Text;
+                            // Sub-item 4 is the source column of listViews.
+                            _source = this.listViews.CheckedItems[i].SubItems[4].Text;
+                            nameStr[0] = this.listViews.CheckedItems[i].Text;
                             num++;
                         }
                         else
                         {
-                            nameStr[1] =this.listVeiws.CheckedItems[i].Text;
+                            nameStr[1] =this.listViews.CheckedItems[i].Text;
                             num++;
                         }
                     }
@@ -458,22 +458,22 @@ namespace MelneLor.ControlList
         {
             try
             {
-                for (int i = 0; i < this.listVeiws.CheckedItems.Count; i++)
+                for (int i = 0; i < this.listViews.CheckedItems.Count; i++)
                 {
 
-                    if (this.listVeiws.CheckedItems[i].Checked == true)
+                    if (this.listViews.CheckedItems[i].Checked == true)
                     {
-                        if (CheckIsNull(this.listVeiws.CheckedItems[i].Text) == true)
+                        if (CheckIsNull(this.listViews.CheckedItems[i].Text) == true)
                         {
                             ListViewItem lvitems = new ListViewItem();
                             // The copy keeps all five sub-items, even though the shortlist shows
                             // only name and score. The hidden zero-width columns still hold
                             // pinyin, five elements and source for the Excel export.
-                            lvitems.SubItems[0].Text = this.listVeiws.CheckedItems[i].Text;
-                            lvitems.SubItems.Add(this.listVeiws.CheckedItems[i].SubItems[1].Text);
-                            lvitems.SubItems.Add(this.listVeiws.CheckedItems[i].SubItems[2].Text);
-                            lvitems.SubItems.Add(this.listVeiws.CheckedItems[i].SubItems[3].Text);
-                            lvitems.SubItems.Add(this.listVeiws.CheckedItems[i].SubItems[4].Text);
+                            lvitems.SubItems[0].Text = this.listViews.CheckedItems[i].Text;
+                            lvitems.SubItems.Add(this.listViews.CheckedItems[i].SubItems[1].Text);
+                            lvitems.SubItems.Add(this.listViews.CheckedItems[i].SubItems[2].Text);
+                            lvitems.SubItems.Add(this.listViews.CheckedItems[i].SubItems[3].Text);
+                            lvitems.SubItems.Add(this.listViews.CheckedItems[i].SubItems[4].Text);
                             this.listView_BeiXuan.Items.Add(lvitems);
                         }
                     }
