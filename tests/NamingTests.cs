@@ -94,8 +94,8 @@ namespace Tests
                 for (int i = 0; i < 2; i++)
                 {
                     list.Items.Clear();
-                    frm.AddListVeiw(new ListViewItem("李明"));
-                    frm.ClearListVeiwCache();
+                    frm.AddListView(new ListViewItem("李明"));
+                    frm.ClearListViewCache();
                 }
                 Assert.Single(list.Items);
             }

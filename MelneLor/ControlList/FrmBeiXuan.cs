@@ -15,10 +15,10 @@ namespace MelneLor.ControlList {
         private FrmMain frmMain = null;
         /// <summary>
         /// Buffer of pending ListViewItems. Items are added to the list in batches of
-        /// ListVeiwCacheNum to reduce redraws.
+        /// ListViewCacheNum to reduce redraws.
         /// </summary>
-        public ArrayList ListVeiwCache = new ArrayList();
-        public int ListVeiwCacheNum = 30;
+        public ArrayList ListViewCache = new ArrayList();
+        public int ListViewCacheNum = 30;
         /// <summary>
         /// The thread that is filling the list, stopped when the window closes.
         /// </summary>
@@ -45,7 +45,7 @@ namespace MelneLor.ControlList {
             if (reloadList != null) reloadList.Abort();
             reloadList = new Thread(new ThreadStart(ReloadSelectDataTable));
 
-            reloadList.Name = "reloadListVeiw";
+            reloadList.Name = "reloadListView";
             reloadList.IsBackground = true;
 
             reloadList.Start();
@@ -63,7 +63,7 @@ namespace MelneLor.ControlList {
             // An empty table leaves the current list untouched instead of clearing it. The list
             // itself is changed on the window's thread; a stopped load's buffer goes with it.
             if (dataTable.Rows.Count > 0) {
-                Invoke(new MethodInvoker(delegate { listViews.Items.Clear(); ListVeiwCache.Clear(); }));
+                Invoke(new MethodInvoker(delegate { listViews.Items.Clear(); ListViewCache.Clear(); }));
 
                 foreach (DataRow dataRow in dataTable.Rows) {
 
@@ -76,14 +76,14 @@ namespace MelneLor.ControlList {
                     listItem.SubItems.Add(dataRow["DtWuXing"].ToString());
                     listItem.SubItems.Add(dataRow["DtBuShou"].ToString());
 
-                    Invoke(new MethodInvoker(delegate { AddListVeiw(listItem); }));
+                    Invoke(new MethodInvoker(delegate { AddListView(listItem); }));
 
                     // The pause paces the rows. For example, 100 rows take at least 5 seconds to
                     // load.
                     Thread.Sleep(50);
                 }
-                // Flushes the last partial batch, which is always smaller than ListVeiwCacheNum.
-                Invoke(new MethodInvoker(ClearListVeiwCache));
+                // Flushes the last partial batch, which is always smaller than ListViewCacheNum.
+                Invoke(new MethodInvoker(ClearListViewCache));
             }
         }
 
@@ -259,25 +259,25 @@ namespace MelneLor.ControlList {
         /// <summary>
         /// Items 1–30 are held in the cache. The 31st item flushes those 30 and starts the next
         /// batch. For example, with 65 rows, flushes happen at rows 31 and 61, and
-        /// ClearListVeiwCache adds the last 5.
+        /// ClearListViewCache adds the last 5.
         /// </summary>
-        public void AddListVeiw(ListViewItem listItem) {
+        public void AddListView(ListViewItem listItem) {
             try {
-                if (ListVeiwCache.Count < ListVeiwCacheNum) {
-                    ListVeiwCache.Add(listItem);
+                if (ListViewCache.Count < ListViewCacheNum) {
+                    ListViewCache.Add(listItem);
                 }
                 else {
                     listViews.BeginUpdate();
-                    ListViewItem[] listViewCache = new ListViewItem[ListVeiwCache.Count];
+                    ListViewItem[] listViewCache = new ListViewItem[ListViewCache.Count];
 
-                    for (int i = 0; i < ListVeiwCache.Count; i++) {
-                        listViewCache[i] = (ListViewItem)ListVeiwCache[i];
+                    for (int i = 0; i < ListViewCache.Count; i++) {
+                        listViewCache[i] = (ListViewItem)ListViewCache[i];
                     }
                     listViews.Items.AddRange(listViewCache);
                     listViews.EndUpdate();
-                    ListVeiwCache.Clear();
+                    ListViewCache.Clear();
 
-                    ListVeiwCache.Add(listItem);
+                    ListViewCache.Add(listItem);
                 }
             }
             catch (Exception) {
@@ -288,17 +288,17 @@ namespace MelneLor.ControlList {
         /// Adds whatever is still buffered, inside one BeginUpdate/EndUpdate pair to avoid repeated
         /// redraws.
         /// </summary>
-        public void ClearListVeiwCache() {
+        public void ClearListViewCache() {
             try {
                 listViews.BeginUpdate();
-                ListViewItem[] listViewCache = new ListViewItem[ListVeiwCache.Count];
+                ListViewItem[] listViewCache = new ListViewItem[ListViewCache.Count];
 
-                for (int i = 0; i < ListVeiwCache.Count; i++) {
-                    listViewCache[i] = (ListViewItem)ListVeiwCache[i];
+                for (int i = 0; i < ListViewCache.Count; i++) {
+                    listViewCache[i] = (ListViewItem)ListViewCache[i];
                 }
                 listViews.Items.AddRange(listViewCache);
                 listViews.EndUpdate();
-                ListVeiwCache.Clear();
+                ListViewCache.Clear();
             }
             catch (Exception) {
             }
