@@ -85,7 +85,7 @@ namespace MelneLor.ControlList
 			this.WuXing = new System.Windows.Forms.ColumnHeader();
 			this.Sources = new System.Windows.Forms.ColumnHeader();
 			this.MenuRightStrip = new System.Windows.Forms.ContextMenuStrip(this.components);
-			this.toolScript_InputList = new System.Windows.Forms.ToolStripMenuItem();
+			this.toolStripMenu_InputList = new System.Windows.Forms.ToolStripMenuItem();
 			this.saveYeWuLiuXiangDialog = new System.Windows.Forms.SaveFileDialog();
 			this.bei_XuanMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
 			this.toolStripMenu_Clean = new System.Windows.Forms.ToolStripMenuItem();
@@ -718,16 +718,16 @@ namespace MelneLor.ControlList
 			// MenuRightStrip
 			// 
 			this.MenuRightStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolScript_InputList});
+            this.toolStripMenu_InputList});
 			this.MenuRightStrip.Name = "MenuRightStrip";
 			this.MenuRightStrip.Size = new System.Drawing.Size(143, 26);
 			// 
-			// toolScript_InputList
+			// toolStripMenu_InputList
 			// 
-			this.toolScript_InputList.Name = "toolScript_InputList";
-			this.toolScript_InputList.Size = new System.Drawing.Size(142, 22);
-			this.toolScript_InputList.Text = "加入备选列表";
-			this.toolScript_InputList.Click += new System.EventHandler(this.toolScript_InputList_Click);
+			this.toolStripMenu_InputList.Name = "toolStripMenu_InputList";
+			this.toolStripMenu_InputList.Size = new System.Drawing.Size(142, 22);
+			this.toolStripMenu_InputList.Text = "加入备选列表";
+			this.toolStripMenu_InputList.Click += new System.EventHandler(this.toolStripMenu_InputList_Click);
 			// 
 			// saveYeWuLiuXiangDialog
 			// 
@@ -823,7 +823,7 @@ namespace MelneLor.ControlList
 		private System.Windows.Forms.Panel panel3;
 		private System.Windows.Forms.Label label2;
 		private System.Windows.Forms.ContextMenuStrip MenuRightStrip;
-		private System.Windows.Forms.ToolStripMenuItem toolScript_InputList;
+		private System.Windows.Forms.ToolStripMenuItem toolStripMenu_InputList;
 		private DevComponents.DotNetBar.ButtonX btn_BuildExcel;
 		private System.Windows.Forms.DataGridView DataGridList;
 		private System.Windows.Forms.SaveFileDialog saveYeWuLiuXiangDialog;

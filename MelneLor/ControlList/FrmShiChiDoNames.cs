@@ -454,7 +454,7 @@ namespace MelneLor.ControlList
             }
         }
 
-        private void toolScript_InputList_Click(object sender, EventArgs e)
+        private void toolStripMenu_InputList_Click(object sender, EventArgs e)
         {
             try
             {
