@@ -195,19 +195,19 @@ namespace MelneLor.ControlList
 
         private BuildNameConfigEnt GetFormInfo()
         {
-            BuildNameConfigEnt baby = new BuildNameConfigEnt();
+            BuildNameConfigEnt config = new BuildNameConfigEnt();
             // Only two-character and three-character names exist. Any state other than rad_EZi
             // checked gives 3.
             if (rad_EZi.Checked)
             {
-                baby.NameGeShu = 2;
+                config.NameGeShu = 2;
             }
             else
             {
-                baby.NameGeShu = 3;
+                config.NameGeShu = 3;
             }
             
-            return baby;
+            return config;
         }
 
         private void btn_Stop_Click(object sender, EventArgs e)
