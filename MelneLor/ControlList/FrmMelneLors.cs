@@ -413,14 +413,14 @@ namespace MelneLor.ControlList
                 MessageBox.Show("请选择正确的出生日期!", "提醒", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return null;
             }
-            BabyInfoEnt er = new BabyInfoEnt();
-            er.Xing = txt_Xing.Text.Trim();
-            er.Sex = drp_Sex.Text;
-            er.Year = birth.Year;
-            er.Month = birth.Month;
-            er.Day = birth.Day;
-            er.Hour = birth.Hour;
-            return er;
+            BabyInfoEnt baby = new BabyInfoEnt();
+            baby.Xing = txt_Xing.Text.Trim();
+            baby.Sex = drp_Sex.Text;
+            baby.Year = birth.Year;
+            baby.Month = birth.Month;
+            baby.Day = birth.Day;
+            baby.Hour = birth.Hour;
+            return baby;
         }
 
         private void txt_Xing_KeyPress(object sender, KeyPressEventArgs e)

@@ -398,14 +398,14 @@ namespace MelneLor.ControlList
             }
             else
             {
-                BabyInfoEnt er = new BabyInfoEnt();
-                er.Xing = txt_Xing.Text;
-                er.Sex = drp_Sex.Text;
-                er.Year = birth.Year;
-                er.Month = birth.Month;
-                er.Day = birth.Day;
-                er.Hour = birth.Hour;
-                return er;
+                BabyInfoEnt baby = new BabyInfoEnt();
+                baby.Xing = txt_Xing.Text;
+                baby.Sex = drp_Sex.Text;
+                baby.Year = birth.Year;
+                baby.Month = birth.Month;
+                baby.Day = birth.Day;
+                baby.Hour = birth.Hour;
+                return baby;
             }
         }
 
