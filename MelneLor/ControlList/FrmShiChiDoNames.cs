@@ -413,9 +413,9 @@ namespace MelneLor.ControlList
         {
             int ascii = 0;
             //常规ascii取值
-            int hasDoubular = 0;
+            int hasDoubleByte = 0;
             //是否有双字节符。只有是0时才会状态改变
-            int homo = 0;
+            int byteKind = 0;
             //判断是否是一个双字节或者单字节参数。是一个为-1，两个为1.
             byte[] array = System.Text.Encoding.Default.GetBytes(e.KeyChar.ToString());
             // Backspace (8) is always allowed so the user can delete.
@@ -425,29 +425,29 @@ namespace MelneLor.ControlList
                 return;
             }
             // A character that encodes to more than one byte in the system code page counts as
-            // double-byte. For such characters matchKy is always negative, because the byte sum
+            // double-byte. For such characters matchKey is always negative, because the byte sum
             // minus 65536 is below zero, so they pass.
             if (array.Length != 1)
             {
-                hasDoubular = array[1];
-                homo = 1;
+                hasDoubleByte = array[1];
+                byteKind = 1;
             }
             else
             {
-                // A single-byte key gets matchKy = ascii + 256, which is at least 256. It then
-                // falls to the homo == -1 branch and is rejected. For example, 'a' (97) gives 353
+                // A single-byte key gets matchKey = ascii + 256, which is at least 256. It then
+                // falls to the byteKind == -1 branch and is rejected. For example, 'a' (97) gives 353
                 // and is blocked.
-                hasDoubular = 65536;
-                homo = -1;
+                hasDoubleByte = 65536;
+                byteKind = -1;
             }
-            int matchKy = ascii + 256 + hasDoubular - 65536;
-            if (!((matchKy <= 0 || matchKy >= 160) && matchKy != 264))
+            int matchKey = ascii + 256 + hasDoubleByte - 65536;
+            if (!((matchKey <= 0 || matchKey >= 160) && matchKey != 264))
             {
                 e.Handled = true; return;
             }
             else
             {
-                if (homo == -1)
+                if (byteKind == -1)
                 {
                     e.Handled = true; return;
                 }
