@@ -348,7 +348,7 @@ namespace MelneLor.ControlList
                     thread.Start(obj1);
                 }
             }
-            catch (Exception ax)
+            catch (Exception ex)
             { }
         }
         /// <summary>
@@ -479,7 +479,7 @@ namespace MelneLor.ControlList
                     }
                 }
             }
-            catch (Exception ax)
+            catch (Exception ex)
             { }
         }
         /// <summary>
