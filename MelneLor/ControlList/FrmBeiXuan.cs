@@ -116,12 +116,10 @@ namespace MelneLor.ControlList {
                 // schema.
                 outPutDataTable.DefaultView.Sort = "DtPingFeng desc";
 
-                ParameterizedThreadStart methodTxtBuild = new ParameterizedThreadStart(BuildTxt);
-                Thread threadTxtBuild = new Thread(methodTxtBuild);
-                Object objTable = (Object)outPutDataTable;
+                Thread threadTxtBuild = new Thread(new ParameterizedThreadStart(BuildTxt));
 
                 // The text file is written off the UI thread.
-                threadTxtBuild.Start(objTable);
+                threadTxtBuild.Start(outPutDataTable);
             }
         }
 

@@ -114,8 +114,7 @@ namespace MelneLor.ControlList
                 btn_Build.Enabled = false;
                 btn_Stop.Enabled = true;
                 btn_ShaiXuan.Enabled = false;
-                ParameterizedThreadStart iControlData = new ParameterizedThreadStart(BeginBuild);
-                buildThread = new Thread(iControlData);
+                buildThread = new Thread(new ParameterizedThreadStart(BeginBuild));
                 buildThread.Start(baby);
             }
         }

@@ -146,10 +146,8 @@ namespace MelneLor.ControlList
         /// </summary>
         private void RunThread(BabyInfoEnt baby)
         {
-            ParameterizedThreadStart iControlData = new ParameterizedThreadStart(BeginBuild);
-            buildThread = new Thread(iControlData);
-            object obj1 = baby;
-            buildThread.Start(obj1);
+            buildThread = new Thread(new ParameterizedThreadStart(BeginBuild));
+            buildThread.Start(baby);
         }
 
         private void BeginBuild(object obj)
@@ -342,10 +340,8 @@ namespace MelneLor.ControlList
                     dt.DefaultView.Sort = "DtPingFeng desc";
                     DataGridList.DataSource = dt;
                     DataGridList.AutoGenerateColumns = false;
-                    ParameterizedThreadStart iControlData = new ParameterizedThreadStart(BuildExcel);
-                    Thread thread = new Thread(iControlData);
-                    object obj1 = dt;
-                    thread.Start(obj1);
+                    Thread thread = new Thread(new ParameterizedThreadStart(BuildExcel));
+                    thread.Start(dt);
                 }
             }
             catch (Exception ex)
