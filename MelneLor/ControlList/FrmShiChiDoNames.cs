@@ -312,8 +312,7 @@ namespace MelneLor.ControlList
                 // Clone copies only the schema, so dt starts empty with BuildDt's column types.
                 // DtPingFeng stays Int32, so the score text from the shortlist must parse as an
                 // integer.
-                DataTable dt = new DataTable("name");
-                dt = BuildDt.Clone();
+                DataTable dt = BuildDt.Clone();
                 dt.Columns.Remove("DtTwoZiBiHua");
                 dt.Columns.Remove("DtThreeZiBiHua");
                 dt.Columns.Remove("DtAllZiBiHua");
