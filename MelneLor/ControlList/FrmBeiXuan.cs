@@ -155,7 +155,7 @@ namespace MelneLor.ControlList {
         /// <returns></returns>
         public bool StartProcess(string aProPath) {
             try {
-                System.Diagnostics.Process proc = System.Diagnostics.Process.Start(aProPath);
+                System.Diagnostics.Process.Start(aProPath);
             }
             catch (Exception) {
                 return false;

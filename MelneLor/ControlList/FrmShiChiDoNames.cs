@@ -365,8 +365,7 @@ namespace MelneLor.ControlList
 
                 // Workbooks.Add with a path opens a new workbook that uses the saved file as its
                 // template.
-                Microsoft.Office.Interop.Excel.Workbook readWorkBook =
-                    excel.Workbooks.Add(saveYeWuLiuXiangDialog.FileName);
+                excel.Workbooks.Add(saveYeWuLiuXiangDialog.FileName);
 
                 excel.Visible = true;
             }
