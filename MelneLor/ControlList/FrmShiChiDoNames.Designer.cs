@@ -86,7 +86,7 @@ namespace MelneLor.ControlList
 			this.Sources = new System.Windows.Forms.ColumnHeader();
 			this.MenuRightStrip = new System.Windows.Forms.ContextMenuStrip(this.components);
 			this.toolStripMenu_InputList = new System.Windows.Forms.ToolStripMenuItem();
-			this.saveYeWuLiuXiangDialog = new System.Windows.Forms.SaveFileDialog();
+			this.saveExcelDialog = new System.Windows.Forms.SaveFileDialog();
 			this.bei_XuanMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
 			this.toolStripMenu_Clean = new System.Windows.Forms.ToolStripMenuItem();
 			this.panel1.SuspendLayout();
@@ -729,11 +729,11 @@ namespace MelneLor.ControlList
 			this.toolStripMenu_InputList.Text = "加入备选列表";
 			this.toolStripMenu_InputList.Click += new System.EventHandler(this.toolStripMenu_InputList_Click);
 			// 
-			// saveYeWuLiuXiangDialog
+			// saveExcelDialog
 			// 
-			this.saveYeWuLiuXiangDialog.DefaultExt = "xls";
-			this.saveYeWuLiuXiangDialog.FileName = "1.xls";
-			this.saveYeWuLiuXiangDialog.Filter = "报表文件|*.xls";
+			this.saveExcelDialog.DefaultExt = "xls";
+			this.saveExcelDialog.FileName = "1.xls";
+			this.saveExcelDialog.Filter = "报表文件|*.xls";
 			// 
 			// bei_XuanMenu
 			// 
@@ -826,7 +826,7 @@ namespace MelneLor.ControlList
 		private System.Windows.Forms.ToolStripMenuItem toolStripMenu_InputList;
 		private DevComponents.DotNetBar.ButtonX btn_BuildExcel;
 		private System.Windows.Forms.DataGridView DataGridList;
-		private System.Windows.Forms.SaveFileDialog saveYeWuLiuXiangDialog;
+		private System.Windows.Forms.SaveFileDialog saveExcelDialog;
 		private System.Windows.Forms.DataGridViewTextBoxColumn ids;
 		private System.Windows.Forms.DataGridViewTextBoxColumn DaNames;
 		private System.Windows.Forms.DataGridViewTextBoxColumn DaPingFen;

@@ -318,7 +318,7 @@ namespace MelneLor.ControlList
                 dt.Columns.Remove("DtAllZiBiHua");
 
                 int num = 1;
-                if (saveYeWuLiuXiangDialog.ShowDialog() == DialogResult.OK)
+                if (saveExcelDialog.ShowDialog() == DialogResult.OK)
                 {
                     // The export takes every row of the shortlist, not the checked rows of the
                     // result list. Ids are numbered from 1 in shortlist order.
@@ -354,7 +354,7 @@ namespace MelneLor.ControlList
         {
             DataTable dt = (DataTable)dTable;
 
-            BuildNewExcel.outPutExcel(DataGridList, dt, saveYeWuLiuXiangDialog.FileName);
+            BuildNewExcel.outPutExcel(DataGridList, dt, saveExcelDialog.FileName);
 
             // 询问是否在excel中打开
 
@@ -365,7 +365,7 @@ namespace MelneLor.ControlList
 
                 // Workbooks.Add with a path opens a new workbook that uses the saved file as its
                 // template.
-                excel.Workbooks.Add(saveYeWuLiuXiangDialog.FileName);
+                excel.Workbooks.Add(saveExcelDialog.FileName);
 
                 excel.Visible = true;
             }
