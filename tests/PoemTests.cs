@@ -167,7 +167,7 @@ namespace Tests
             using (FrmBaZhiChaXun frm = new FrmBaZhiChaXun(null))
             {
                 frm.Controls.Find("drp_Year", true)[0].Text = "abc";
-                Assert.Equal("提示", Prompt(() => NamingTests.Call(frm, "ben_SeeVeiw_Click", null, null)));
+                Assert.Equal("提示", Prompt(() => NamingTests.Call(frm, "btn_SeeView_Click", null, null)));
                 Assert.Equal("", frm.Controls.Find("txt_BaZhi", true)[0].Text);
             }
             using (FrmShiChiDoNames frm = new FrmShiChiDoNames(MainWithStatus()))

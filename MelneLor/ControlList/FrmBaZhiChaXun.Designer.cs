@@ -17,7 +17,7 @@ namespace MelneLor.ControlList
         private DevComponents.DotNetBar.Controls.ComboBoxEx drp_Month;
         private DevComponents.DotNetBar.LabelX labelX4;
         private DevComponents.DotNetBar.Controls.ComboBoxEx drp_Year;
-        private ButtonX ben_SeeVeiw;
+        private ButtonX btn_SeeView;
 
         /// <summary>
         /// 清理所有正在使用的资源。
@@ -41,7 +41,7 @@ namespace MelneLor.ControlList
         private void InitializeComponent()
         {
             this.group_TiaoJian = new DevComponents.DotNetBar.Controls.GroupPanel();
-            this.ben_SeeVeiw = new DevComponents.DotNetBar.ButtonX();
+            this.btn_SeeView = new DevComponents.DotNetBar.ButtonX();
             this.labelX7 = new DevComponents.DotNetBar.LabelX();
             this.drp_Hour = new DevComponents.DotNetBar.Controls.ComboBoxEx();
             this.labelX6 = new DevComponents.DotNetBar.LabelX();
@@ -59,7 +59,7 @@ namespace MelneLor.ControlList
             // 
             this.group_TiaoJian.CanvasColor = System.Drawing.SystemColors.Control;
             this.group_TiaoJian.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
-            this.group_TiaoJian.Controls.Add(this.ben_SeeVeiw);
+            this.group_TiaoJian.Controls.Add(this.btn_SeeView);
             this.group_TiaoJian.Controls.Add(this.labelX7);
             this.group_TiaoJian.Controls.Add(this.drp_Hour);
             this.group_TiaoJian.Controls.Add(this.labelX6);
@@ -95,17 +95,17 @@ namespace MelneLor.ControlList
             this.group_TiaoJian.TabIndex = 0;
             this.group_TiaoJian.Text = "☆八字信息☆";
             // 
-            // ben_SeeVeiw
+            // btn_SeeView
             // 
-            this.ben_SeeVeiw.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.ben_SeeVeiw.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
-            this.ben_SeeVeiw.Font = new System.Drawing.Font("宋体", 10.0F);
-            this.ben_SeeVeiw.Location = new System.Drawing.Point(577, 13);
-            this.ben_SeeVeiw.Name = "ben_SeeVeiw";
-            this.ben_SeeVeiw.Size = new System.Drawing.Size(95, 23);
-            this.ben_SeeVeiw.TabIndex = 22;
-            this.ben_SeeVeiw.Text = "查看八字信息";
-            this.ben_SeeVeiw.Click += new System.EventHandler(this.ben_SeeVeiw_Click);
+            this.btn_SeeView.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.btn_SeeView.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
+            this.btn_SeeView.Font = new System.Drawing.Font("宋体", 10.0F);
+            this.btn_SeeView.Location = new System.Drawing.Point(577, 13);
+            this.btn_SeeView.Name = "btn_SeeView";
+            this.btn_SeeView.Size = new System.Drawing.Size(95, 23);
+            this.btn_SeeView.TabIndex = 22;
+            this.btn_SeeView.Text = "查看八字信息";
+            this.btn_SeeView.Click += new System.EventHandler(this.btn_SeeView_Click);
             // 
             // labelX7
             // 

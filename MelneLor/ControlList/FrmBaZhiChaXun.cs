@@ -56,7 +56,7 @@ namespace MelneLor.ControlList
             this.drp_Hour.EndUpdate();
         }
 
-        private void ben_SeeVeiw_Click(object sender, EventArgs e)
+        private void btn_SeeView_Click(object sender, EventArgs e)
         {
             DateTime birth;
             txt_BaZhi.Text = "";
