@@ -19,7 +19,7 @@ namespace Bll
         }
 
         WebProxy webProxy = null;
-        public WebProxy WebPory
+        public WebProxy WebProxy
         {
             get { return webProxy; }
             set { webProxy = value; }

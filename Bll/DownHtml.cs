@@ -75,7 +75,7 @@ namespace Bll
             set { encoding = value; }
         }
 
-        public WebProxy WebPory
+        public WebProxy WebProxy
         {
             get { return webProxy; }
             set { webProxy = value; }
