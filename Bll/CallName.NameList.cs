@@ -11,7 +11,7 @@ namespace Bll
         public CallName()
         {
             this._boyName = GetNames("男");
-            this._grilName = GetNames("女");
+            this._girlName = GetNames("女");
         }
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace Bll
         /// sets it.
         /// </summary>
         public StringBuilder _boyName;
-        public StringBuilder _grilName;
+        public StringBuilder _girlName;
 
         public StringBuilder BoyName
         {
@@ -24,11 +24,11 @@ namespace Bll
             }
         }
 
-        public StringBuilder GrilName
+        public StringBuilder GirlName
         {
             get
             {
-                return this._grilName;
+                return this._girlName;
             }
         }
 

@@ -26,7 +26,7 @@ namespace Tests
             NameListApp.InitData();
             CallName callName = new CallName();
             Assert.Contains(NameListApp.GetList("Sex='男'").Rows[0]["Names"].ToString(), callName.BoyName.ToString());
-            Assert.Contains(NameListApp.GetList("Sex='女'").Rows[0]["Names"].ToString(), callName.GrilName.ToString());
+            Assert.Contains(NameListApp.GetList("Sex='女'").Rows[0]["Names"].ToString(), callName.GirlName.ToString());
         }
 
         [Fact]

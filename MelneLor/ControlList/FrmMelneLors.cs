@@ -136,7 +136,7 @@ namespace MelneLor.ControlList
                 BuildNameConfigEnt config = GetFormInfo();
                 buildBll = new PoemBll(baby, config, this.listViews, ref BuildDt);
                 CallName callName = new CallName();
-                string[] names = (baby.Sex == "女" ? callName.GrilName : callName.BoyName).ToString().Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+                string[] names = (baby.Sex == "女" ? callName.GirlName : callName.BoyName).ToString().Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
 
                 List<string> ming = new List<string>();
                 if (config.IsGuDing == 1 && config.NameGeShu == 2)
