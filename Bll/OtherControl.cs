@@ -17,14 +17,13 @@ namespace Bll
             // Year is treated as a 1..10 index: 1 gives 8, 2 gives 9, 3 gives 0, 10 gives 7;
             // results are not wrapped for larger years.
             int ydata = 0;
-            int yeara = year;
-            if (yeara < 3)
+            if (year < 3)
             {
-                ydata = yeara + 10 - 3;
+                ydata = year + 10 - 3;
             }
             else
             {
-                ydata = yeara - 3;
+                ydata = year - 3;
             }
             return ydata;
         }
