@@ -616,15 +616,15 @@ namespace Bll
                 txt_BaZhi.Text += "生日 农历:" + c.ChineseDateString.Replace("农历","") + " 时辰:" + c.ChineseHour + "\r\n";
                 txt_BaZhi.Text += "生肖:" + c.AnimalString + "\r\n";
                 txt_BaZhi.Text += "星座:" + c.Constellation  + "\r\n";
-                txt_BaZhi.Text += "四柱:" + c.GanZhiDateString.ToString() + " " + c.ChineseHour + "\r\n";
+                txt_BaZhi.Text += "四柱:" + c.GanZhiDateString + " " + c.ChineseHour + "\r\n";
                 // Replacing 年/月/日 with spaces produces space-separated stem-branch pairs.
                 // NaYingZhuanHuan splits on those spaces, and GetWuXing receives the same string.
-                txt_BaZhi.Text += "八字:" + c.GanZhiDateString.ToString().Replace("年", " ").Replace("月", " ").Replace("日", " ") + "" + c.ChineseHour + "\r\n";
-                txt_BaZhi.Text += "五行:" + OtherControl.GetWuXing(c.GanZhiDateString.ToString().Replace("年", " ").Replace("月", " ").Replace("日", " ") + "" + c.ChineseHour) + "\r\n";
-                txt_BaZhi.Text += "纳音:" + NaYingZhuanHuan(c.GanZhiDateString.ToString().Replace("年", " ").Replace("月", " ").Replace("日", " ") + "" + c.ChineseHour) + "\r\n";
+                txt_BaZhi.Text += "八字:" + c.GanZhiDateString.Replace("年", " ").Replace("月", " ").Replace("日", " ") + "" + c.ChineseHour + "\r\n";
+                txt_BaZhi.Text += "五行:" + OtherControl.GetWuXing(c.GanZhiDateString.Replace("年", " ").Replace("月", " ").Replace("日", " ") + "" + c.ChineseHour) + "\r\n";
+                txt_BaZhi.Text += "纳音:" + NaYingZhuanHuan(c.GanZhiDateString.Replace("年", " ").Replace("月", " ").Replace("日", " ") + "" + c.ChineseHour) + "\r\n";
                 // Empty when all five elements appear in the chart; otherwise it lists the missing
                 // elements.
-                txt_BaZhi.Text += "喜用神:" + WuXingFengXi(OtherControl.GetWuXing(c.GanZhiDateString.ToString().Replace("年", " ").Replace("月", " ").Replace("日", " ") + "" + c.ChineseHour)) + "\r\n";
+                txt_BaZhi.Text += "喜用神:" + WuXingFengXi(OtherControl.GetWuXing(c.GanZhiDateString.Replace("年", " ").Replace("月", " ").Replace("日", " ") + "" + c.ChineseHour)) + "\r\n";
                 txt_BaZhi.Text += "\r\n--------------------五行用神基本解释---------------------\r\n";
                 txt_BaZhi.Text += "\r\n五行：金木水火土\r\n";
                 txt_BaZhi.Text += "\r\n五行四方：东方属木，南方属火，西方属金，北方属水，中央属土.\r\n";
