@@ -571,14 +571,10 @@ namespace Bll
             DataRow[] Rows = sanCaiDt.Select("title='" + wh + "'");
             if (Rows.Length > 0)
             {
-                string r1 = Rows[0]["jx"].ToString().Trim();
-                string r2 = Rows[0]["jx1"].ToString().Trim();
-                string r3 = Rows[0]["jx2"].ToString().Trim();
-                string r4 = Rows[0]["jx3"].ToString().Trim();
-                Cais[0] = r1;
-                Cais[1] = r2;
-                Cais[2] = r3;
-                Cais[3] = r4;
+                Cais[0] = Rows[0]["jx"].ToString().Trim();
+                Cais[1] = Rows[0]["jx1"].ToString().Trim();
+                Cais[2] = Rows[0]["jx2"].ToString().Trim();
+                Cais[3] = Rows[0]["jx3"].ToString().Trim();
             }
             return Cais;
         }
