@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using System.Collections.ObjectModel;
 using System.Text;
 using System.Data;
 using System.Windows.Forms;
@@ -497,7 +496,6 @@ namespace Bll
                 if (Microsoft.International.Converters.PinYinConverter.ChineseChar.IsValidChar(Names[i]))
                 {
                     Microsoft.International.Converters.PinYinConverter.ChineseChar chineseChar = new Microsoft.International.Converters.PinYinConverter.ChineseChar(Names[i]);
-                    ReadOnlyCollection<string> py = chineseChar.Pinyins;
                     string s = chineseChar.Pinyins[0];
                     // Takes only the first reading for each character and drops its last
                     // character, the trailing tone digit, as with "hao3" giving "hao". Characters
