@@ -111,8 +111,7 @@ namespace Bll
                     foreach (DataRow row in PoemZhiYuanBll.TanShiSanBaiShou.Rows)
                     {
                         ArrayList al = this.GetIsUseName(row["Infos"].ToString());
-                        int cout = al.Count;
-                        for (int i = 0; i < cout; i++)
+                        for (int i = 0; i < al.Count; i++)
                         {
                             int y = 0;
                             int y2 = 1;
@@ -182,8 +181,7 @@ namespace Bll
                     foreach (DataRow row in PoemZhiYuanBll.SongChiShuJu.Rows)
                     {
                         ArrayList al = this.GetIsUseName(row["Infos"].ToString());
-                        int cout = al.Count;
-                        for (int i = 0; i < cout; i++)
+                        for (int i = 0; i < al.Count; i++)
                         {
                             int y = 0;
                             int y2 = 1;
