@@ -258,16 +258,16 @@ namespace Bll
             // is left in and falls to the common-character check.
             infos = infos.Replace("，", "").Replace(",", "").Replace("。", "").Replace(".", "").Replace("'", "").Replace("[", "").Replace("]", "");
             ArrayList alist = new ArrayList();
-            foreach (char l in infos)
+            foreach (char c in infos)
             {
-                if (l.ToString().Trim() != "")
+                if (c.ToString().Trim() != "")
                 {
                     // A substring LIKE match, so a character counts as common if it appears
                     // anywhere in any HanZhi cell. Repeated characters in a poem are added each
                     // time, which weights the random draw toward them.
-                    DataRow[] Rows = PoemZhiYuanBll.ChangYongHangZi.Select(" HanZhi like '%" + l.ToString() + "%'");
+                    DataRow[] Rows = PoemZhiYuanBll.ChangYongHangZi.Select(" HanZhi like '%" + c.ToString() + "%'");
                     if (Rows.Length > 0)
-                        alist.Add(l.ToString());//判断是否为常用汉字,如果存在就添加到数组
+                        alist.Add(c.ToString());//判断是否为常用汉字,如果存在就添加到数组
                 }
             } return alist;
         }
