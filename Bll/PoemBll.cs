@@ -631,14 +631,14 @@ namespace Bll
         /// <summary>
         /// 纳音自行转换
         /// </summary>
-        /// <param name="wuxing"></param>
+        /// <param name="bazi"></param>
         /// <returns></returns>
-        private string NaYingZhuanHuan(string wuxing)
+        private string NaYingZhuanHuan(string bazi)
         {
             string names = "";
             // Empty pieces from double spaces are skipped. Each remaining pair is looked up in its
             // own database query.
-            string[] nayins = wuxing.Split(new char[]{' '});
+            string[] nayins = bazi.Split(new char[]{' '});
             int count=0;
             foreach (string layin in nayins)
             {
