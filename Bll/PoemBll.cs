@@ -638,13 +638,13 @@ namespace Bll
             string names = "";
             // Empty pieces from double spaces are skipped. Each remaining pair is looked up in its
             // own database query.
-            string[] nayins = bazi.Split(new char[]{' '});
+            string[] jiazis = bazi.Split(new char[]{' '});
             int count=0;
-            foreach (string layin in nayins)
+            foreach (string jiazi in jiazis)
             {
-                if (layin != "")
+                if (jiazi != "")
                 {
-                    DataTable dt2 = OleDbDAL.JiaZiApp.GetList("jiazi='" + layin + "'");
+                    DataTable dt2 = OleDbDAL.JiaZiApp.GetList("jiazi='" + jiazi + "'");
                     if (dt2.Rows.Count > 0)
                     {
                         // Prints two entries on a line, then starts an indented new line for the
