@@ -644,8 +644,8 @@ namespace Bll
             {
                 if (jiazi != "")
                 {
-                    DataTable dt2 = OleDbDAL.JiaZiApp.GetList("jiazi='" + jiazi + "'");
-                    if (dt2.Rows.Count > 0)
+                    DataTable dt = OleDbDAL.JiaZiApp.GetList("jiazi='" + jiazi + "'");
+                    if (dt.Rows.Count > 0)
                     {
                         // Prints two entries on a line, then starts an indented new line for the
                         // third, and the count resets to 0. For four pillars this gives two
@@ -653,12 +653,12 @@ namespace Bll
                         // the same line.
                         if (count < 2)
                         {
-                            names = names + dt2.Rows[0]["layin"].ToString() + " ";
+                            names = names + dt.Rows[0]["layin"].ToString() + " ";
                             count = count + 1;
                         }
                         else
                         { 
-                            names=names+"\r\n     "+dt2.Rows[0]["layin"].ToString()+" ";
+                            names=names+"\r\n     "+dt.Rows[0]["layin"].ToString()+" ";
                             count = 0;
                         }
                     }
