@@ -60,14 +60,14 @@ namespace Bll
 
             //计算地格
             if (g.Length == 1)
-                fc.LanCells = FiveCellsBll.GetBiHua(ChineseZhuanHuan.Traditionalized(g[0].ToString())) + 1;
+                fc.LandCells = FiveCellsBll.GetBiHua(ChineseZhuanHuan.Traditionalized(g[0].ToString())) + 1;
             else if (g.Length == 2)
             {
                 // A two-character given name sums both characters with no extra 1; a single
                 // character gets +1, as the sky grid does.
                 string char1 = ChineseZhuanHuan.Traditionalized(g[0].ToString());
                 string char2 = ChineseZhuanHuan.Traditionalized(g[1].ToString());
-                fc.LanCells = FiveCellsBll.GetBiHua(char1) + FiveCellsBll.GetBiHua(char2);
+                fc.LandCells = FiveCellsBll.GetBiHua(char1) + FiveCellsBll.GetBiHua(char2);
             }
             //计算总格
             for (int i = 0; i < x.Length; i++)

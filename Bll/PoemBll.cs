@@ -298,7 +298,7 @@ namespace Bll
                     RenGeJiXiong = Rows[0]["jx"].ToString();
                 }
                 string DiGeJiXiong = "";
-                Rows = table81.Select("num='" + fiveInfo.LanCells + "'");
+                Rows = table81.Select("num='" + fiveInfo.LandCells + "'");
                 if (Rows.Length > 0)
                 {
                     DiGeJiXiong = Rows[0]["jx"].ToString();
@@ -315,7 +315,7 @@ namespace Bll
                 {
                     WaiGeJiXiong = Rows[0]["jx"].ToString();
                 }
-                string[] sancais = GetSanCai(fiveInfo.SkyCells, fiveInfo.ManCells, fiveInfo.LanCells);
+                string[] sancais = GetSanCai(fiveInfo.SkyCells, fiveInfo.ManCells, fiveInfo.LandCells);
                 // The sky and outer grids are weighted down by integer division, so 12 contributes
                 // 1 and 8 or less contributes 0. Each three-talent verdict adds 12/4=3, 8/4=2 or
                 // 0. For example, all grids 大吉 with four 吉 verdicts gives 1+12+12+12+1+3*4 = 50,

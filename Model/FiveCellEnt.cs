@@ -20,7 +20,7 @@ namespace Model
         /// </summary>
         private int _skyCells;
         private int _manCells;
-        private int _lanCells;
+        private int _landCells;
         private int _allCells;
         private int _outsideCells;
 
@@ -63,10 +63,10 @@ namespace Model
         /// <summary>
         /// 地格
         /// </summary>
-        public int LanCells
+        public int LandCells
         {
-            set { _lanCells = value; }
-            get { return _lanCells; }
+            set { _landCells = value; }
+            get { return _landCells; }
         }
 
         /// <summary>

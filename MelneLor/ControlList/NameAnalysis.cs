@@ -29,11 +29,11 @@ namespace MelneLor.ControlList
             str.Append("\r\n----------------------五格数理----------------------\r\n");
             ShowCell(str, "天格", fc.SkyCells);
             ShowCell(str, "人格", fc.ManCells);
-            ShowCell(str, "地格", fc.LanCells);
+            ShowCell(str, "地格", fc.LandCells);
             ShowCell(str, "总格", fc.AllCells);
             ShowCell(str, "外格", fc.OutSideCells);
             // 三才是天格、人格、地格的五行
-            string title = WuXing(fc.SkyCells) + WuXing(fc.ManCells) + WuXing(fc.LanCells);
+            string title = WuXing(fc.SkyCells) + WuXing(fc.ManCells) + WuXing(fc.LandCells);
             str.Append("\r\n----------------------三才配置----------------------\r\n");
             SanCaiEnt sanCai = SanCaiApp.GetModel(title);
             if (sanCai != null)
